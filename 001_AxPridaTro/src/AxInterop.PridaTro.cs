@@ -228,13 +228,13 @@ namespace AxPridaTro {
     [ClassInterface(ClassInterfaceType.None)]
     public class AxBRADANEX_IPCam2EventMulticaster : PridaTro._DDVM_IPCam2Events {
         
-        private AxBRADANEX_IPCam2 parent;
+        private AxDVM_IPCam2 parent;
         
         /// <summary>
         /// The parent is fixed here and never changes. Every callback forwards to it, so a null
         /// parent makes each callback throw a NullReferenceException.
         /// </summary>
-        public AxBRADANEX_IPCam2EventMulticaster(AxBRADANEX_IPCam2 parent) {
+        public AxBRADANEX_IPCam2EventMulticaster(AxDVM_IPCam2 parent) {
             this.parent = parent;
         }
         

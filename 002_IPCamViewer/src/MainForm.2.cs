@@ -73,6 +73,11 @@ namespace IPCamViewer
             }
         }
 
+        private int SelectedViewIndex
+        {
+            get { return _viewMode.Equals(0) ? fourView1.SelectedViewIndex : nineView1.SelectedViewIndex; }
+        }
+
         public MainForm()
         {
             InitializeComponent();
@@ -469,7 +474,7 @@ namespace IPCamViewer
             frmSendMail frm = new frmSendMail(CamInfo.htStatus["mail_sender"].ToString(), CamInfo.htStatus["mail_svr"].ToString(), CamInfo.htStatus["mail_port"].ToString(),
                                                                 CamInfo.htStatus["mail_user"].ToString(), CamInfo.htStatus["mail_pwd"].ToString(),
                                                                 (CamInfo.htStatus["mail_inet_ip"].ToString().Equals("1") ? true : false),
-                                                                fourView1.SelectedViewIndex);
+                                                                SelectedViewIndex);
             frm.ShowDialog();
         }
 
@@ -491,7 +496,7 @@ namespace IPCamViewer
 
         private void btnADSLOk_Click(object sender, EventArgs e)
         {
-            if (checkDHCP.Checked && MessageBox.Show("적용하시겠습니까?", "확인", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+            if (checkADSL.Checked && MessageBox.Show("적용하시겠습니까?", "확인", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
                 string text = Util.CallURL(String.Format("http://{0}:{1}/set_pppoe.cgi?enable={4}&cam_user={5}&cam_pwd={6}&user={2}&pwd={3}",
                                            SelectedCamInfo[0], SelectedCamInfo[1], SelectedCamInfo[2], SelectedCamInfo[3], Convert.ToInt16(checkADSL.Checked),

@@ -5,7 +5,6 @@ using System.Configuration;
 using System.Timers;
 using System.Threading;
 using AxPridaTro;
-using SCLib;
 
 namespace IPCamViewer
 {
@@ -320,6 +319,15 @@ namespace IPCamViewer
             }
         }
  
+        /// <summary>
+        /// Raises or lowers the speed shown in a label by one, never below 0. The label's
+        /// TextChanged handler then sends it with set_misc.cgi when it differs from the camera.
+        /// </summary>
+        private void StepSpeed(Label lb, int step)
+        {
+            lb.Text = Math.Max(0, Convert.ToInt16(lb.Text) + step).ToString();
+        }
+
         #region < numSpeed_ValueChanged >
 
         /// <summary>
@@ -333,12 +341,29 @@ namespace IPCamViewer
             {
                 // Integer division: an odd rate like 11 counts as 5, so a label of 5 does not
                 // trigger a send.
-                if (!Convert.ToInt16(lbSpeed.Text).Equals(Convert.ToInt16(CamInfo.htStatus["ptz_patrol_rate"].ToString()) / 2))
+                if (!Convert.ToInt16(lbSpeed.Text).Equals((short)(Convert.ToInt16(CamInfo.htStatus["ptz_patrol_rate"].ToString()) / 2)))
                 {
                     SetMisc();
                 }
             }
 
+        }
+
+        #endregion
+
+        #region < btnSpdp, btnSpdm >
+
+        /// <summary>
+        /// One step up or down for the overall patrol speed in lbSpeed.
+        /// </summary>
+        private void btnSpdp_Click(object sender, EventArgs e)
+        {
+            StepSpeed(lbSpeed, 1);
+        }
+
+        private void btnSpdm_Click(object sender, EventArgs e)
+        {
+            StepSpeed(lbSpeed, -1);
         }
 
         #endregion
@@ -352,11 +377,28 @@ namespace IPCamViewer
         {
             if (CamInfo.htStatus != null)
             {
-                if (!Convert.ToInt16(lbUp.Text).Equals(Convert.ToInt16(CamInfo.htStatus["ptz_patrol_up_rate"].ToString()) / 2))
+                if (!Convert.ToInt16(lbUp.Text).Equals((short)(Convert.ToInt16(CamInfo.htStatus["ptz_patrol_up_rate"].ToString()) / 2)))
                 {
                     SetMisc();
                 }
             }
+        }
+
+        #endregion
+
+        #region < btnUpspdup, btnUpspddn >
+
+        /// <summary>
+        /// One step up or down for the up rate in lbUp.
+        /// </summary>
+        private void btnUpspdup_Click(object sender, EventArgs e)
+        {
+            StepSpeed(lbUp, 1);
+        }
+
+        private void btnUpspddn_Click(object sender, EventArgs e)
+        {
+            StepSpeed(lbUp, -1);
         }
 
         #endregion
@@ -370,11 +412,28 @@ namespace IPCamViewer
         {
             if (CamInfo.htStatus != null)
             {
-                if (!Convert.ToInt16(lbDown.Text).Equals(Convert.ToInt16(CamInfo.htStatus["ptz_patrol_down_rate"].ToString()) / 2))
+                if (!Convert.ToInt16(lbDown.Text).Equals((short)(Convert.ToInt16(CamInfo.htStatus["ptz_patrol_down_rate"].ToString()) / 2)))
                 {
                     SetMisc();
                 }
             }
+        }
+
+        #endregion
+
+        #region < btnDownspdup, btnDownspddn >
+
+        /// <summary>
+        /// One step up or down for the down rate in lbDown.
+        /// </summary>
+        private void btnDownspdup_Click(object sender, EventArgs e)
+        {
+            StepSpeed(lbDown, 1);
+        }
+
+        private void btnDownspddn_Click(object sender, EventArgs e)
+        {
+            StepSpeed(lbDown, -1);
         }
 
         #endregion
@@ -388,11 +447,28 @@ namespace IPCamViewer
         {
             if (CamInfo.htStatus != null)
             {
-                if (!Convert.ToInt16(lbLeft.Text).Equals(Convert.ToInt16(CamInfo.htStatus["ptz_patrol_left_rate"].ToString()) / 2))
+                if (!Convert.ToInt16(lbLeft.Text).Equals((short)(Convert.ToInt16(CamInfo.htStatus["ptz_patrol_left_rate"].ToString()) / 2)))
                 {
                     SetMisc();
                 }
             }
+        }
+
+        #endregion
+
+        #region < btnLeftspdup, btnLeftspddn >
+
+        /// <summary>
+        /// One step up or down for the left rate in lbLeft.
+        /// </summary>
+        private void btnLeftspdup_Click(object sender, EventArgs e)
+        {
+            StepSpeed(lbLeft, 1);
+        }
+
+        private void btnLeftspddn_Click(object sender, EventArgs e)
+        {
+            StepSpeed(lbLeft, -1);
         }
 
         #endregion
@@ -406,11 +482,28 @@ namespace IPCamViewer
         {
             if (CamInfo.htStatus != null)
             {
-                if (!Convert.ToInt16(lbRight.Text).Equals(Convert.ToInt16(CamInfo.htStatus["ptz_patrol_right_rate"].ToString()) / 2))
+                if (!Convert.ToInt16(lbRight.Text).Equals((short)(Convert.ToInt16(CamInfo.htStatus["ptz_patrol_right_rate"].ToString()) / 2)))
                 {
                     SetMisc();
                 }
             }
+        }
+
+        #endregion
+
+        #region < btnRightspdup, btnRightspddn >
+
+        /// <summary>
+        /// One step up or down for the right rate in lbRight.
+        /// </summary>
+        private void btnRightspdup_Click(object sender, EventArgs e)
+        {
+            StepSpeed(lbRight, 1);
+        }
+
+        private void btnRightspddn_Click(object sender, EventArgs e)
+        {
+            StepSpeed(lbRight, -1);
         }
 
         #endregion
@@ -437,7 +530,7 @@ namespace IPCamViewer
         /// </summary>
         private void cbResolution_SelectedValueChanged(object sender, EventArgs e)
         {
-            int viewIndex = fourView1.SelectedViewIndex;
+            int viewIndex = SelectedViewIndex;
             if (cbResolution.SelectedIndex.Equals(0))
             {
                 CamInfo.SetCamInfo(viewIndex, SelectedCamInfo[0], SelectedCamInfo[1],
@@ -502,6 +595,34 @@ namespace IPCamViewer
 
         #endregion
 
+        #region < btnBrightPlus, btnBrightMinus >
+
+        /// <summary>
+        /// Pressing a button starts its timer, whose Tick steps barBright while the button is
+        /// held; the bar's ValueChanged sends the brightness. Releasing the button stops the timer.
+        /// </summary>
+        private void btnBrightPlus_MouseDown(object sender, MouseEventArgs e)
+        {
+            tmBrightplus.Start();
+        }
+
+        private void btnBrightPlus_MouseUp(object sender, MouseEventArgs e)
+        {
+            tmBrightplus.Stop();
+        }
+
+        private void btnBrightMinus_MouseDown(object sender, MouseEventArgs e)
+        {
+            tmBrightminus.Start();
+        }
+
+        private void btnBrightMinus_MouseUp(object sender, MouseEventArgs e)
+        {
+            tmBrightminus.Stop();
+        }
+
+        #endregion
+
         #region < numContrast_ValueChanged >
 
         /// <summary>
@@ -513,6 +634,34 @@ namespace IPCamViewer
             {
                 SetCameraControl(2, barContrast.Value);
             }
+        }
+
+        #endregion
+
+        #region < btnContrastup, btnContrastdn >
+
+        /// <summary>
+        /// Pressing a button starts its timer, whose Tick steps barContrast while the button is
+        /// held; the bar's ValueChanged sends the contrast. Releasing the button stops the timer.
+        /// </summary>
+        private void btnContrastup_MouseDown(object sender, MouseEventArgs e)
+        {
+            tmContrastplus.Start();
+        }
+
+        private void btnContrastup_MouseUp(object sender, MouseEventArgs e)
+        {
+            tmContrastplus.Stop();
+        }
+
+        private void btnContrastdn_MouseDown(object sender, MouseEventArgs e)
+        {
+            tmContrastminus.Start();
+        }
+
+        private void btnContrastdn_MouseUp(object sender, MouseEventArgs e)
+        {
+            tmContrastminus.Stop();
         }
 
         #endregion
@@ -939,11 +1088,11 @@ namespace IPCamViewer
         #region < ExternAlarm > 
         
         /// <summary>
-        /// The checkbox is sent as ioout_level, 0 or 1.
+        /// The checkbox is sent as input_armed, 0 or 1.
         /// </summary>
         private void checkArmed_CheckedChanged(object sender, EventArgs e)
         {
-            string strSend = "http://{0}:{1}/set_alarm.cgi?ioout_level={4}&user={2}&pwd={3}";
+            string strSend = "http://{0}:{1}/set_alarm.cgi?input_armed={4}&user={2}&pwd={3}";
             Util.CallURL(string.Format(strSend, SelectedCamInfo[0], SelectedCamInfo[1],
                 SelectedCamInfo[2], SelectedCamInfo[3], Convert.ToInt16(checkArmed.Checked)));
         }

@@ -635,7 +635,7 @@ namespace IPCamViewer
             IscamPlayed2 = false;
             label2.Visible = true;
 
-            string[] Filter = CamInfo.GetCamInfo(0);
+            string[] Filter = CamInfo.GetCamInfo(1);
             axDVM_IPCam2.MonitorConnect(Filter[0], Convert.ToInt16(Filter[1]), Filter[2], Filter[3]);
         }
 
@@ -647,7 +647,7 @@ namespace IPCamViewer
             IscamPlayed3 = false;
             label3.Visible = true;
 
-            string[] Filter = CamInfo.GetCamInfo(0);
+            string[] Filter = CamInfo.GetCamInfo(2);
             axDVM_IPCam3.MonitorConnect(Filter[0], Convert.ToInt16(Filter[1]), Filter[2], Filter[3]);
         }
 
@@ -659,7 +659,7 @@ namespace IPCamViewer
             IscamPlayed4 = false;
             label4.Visible = true;
 
-            string[] Filter = CamInfo.GetCamInfo(0);
+            string[] Filter = CamInfo.GetCamInfo(3);
             axDVM_IPCam4.MonitorConnect(Filter[0], Convert.ToInt16(Filter[1]), Filter[2], Filter[3]);
         }
 
@@ -671,7 +671,7 @@ namespace IPCamViewer
             IscamPlayed5 = false;
             label5.Visible = true;
 
-            string[] Filter = CamInfo.GetCamInfo(0);
+            string[] Filter = CamInfo.GetCamInfo(4);
             axDVM_IPCam5.MonitorConnect(Filter[0], Convert.ToInt16(Filter[1]), Filter[2], Filter[3]);
         }
 
@@ -683,7 +683,7 @@ namespace IPCamViewer
             IscamPlayed6 = false;
             label6.Visible = true;
 
-            string[] Filter = CamInfo.GetCamInfo(0);
+            string[] Filter = CamInfo.GetCamInfo(5);
             axDVM_IPCam6.MonitorConnect(Filter[0], Convert.ToInt16(Filter[1]), Filter[2], Filter[3]);
         }
 
@@ -695,7 +695,7 @@ namespace IPCamViewer
             IscamPlayed7 = false;
             label7.Visible = true;
 
-            string[] Filter = CamInfo.GetCamInfo(0);
+            string[] Filter = CamInfo.GetCamInfo(6);
             axDVM_IPCam7.MonitorConnect(Filter[0], Convert.ToInt16(Filter[1]), Filter[2], Filter[3]);
         }
 
@@ -707,7 +707,7 @@ namespace IPCamViewer
             IscamPlayed8 = false;
             label8.Visible = true;
 
-            string[] Filter = CamInfo.GetCamInfo(0);
+            string[] Filter = CamInfo.GetCamInfo(7);
             axDVM_IPCam8.MonitorConnect(Filter[0], Convert.ToInt16(Filter[1]), Filter[2], Filter[3]);
         }
 
@@ -719,7 +719,7 @@ namespace IPCamViewer
             IscamPlayed9 = false;
             label9.Visible = true;
 
-            string[] Filter = CamInfo.GetCamInfo(0);
+            string[] Filter = CamInfo.GetCamInfo(8);
             axDVM_IPCam9.MonitorConnect(Filter[0], Convert.ToInt16(Filter[1]), Filter[2], Filter[3]);
         }
         #endregion

@@ -122,10 +122,10 @@ namespace IPCamViewer
         #region 변수선언
 
         /// <summary>
-        /// The full-screen form is created once with this control and reused for every camera the
-        /// context menu switches to, rather than built per request.
+        /// Created on the first double-click and kept for reuse while CamInfo.ZoomVisibled stays
+        /// true.
         /// </summary>
-        private frmOneMode2 frmone = new frmOneMode2();
+        private frmOneMode2 frmone;
         /// <summary>
         /// Regular and bold fonts are kept as a pair so a tile's label can switch weight to show
         /// state without allocating a new Font each time.

@@ -14,6 +14,29 @@ namespace PridaTro {
     public interface _DDVM_IPCam2 {
         
         /// <summary>
+        /// The properties come before the methods, at DispIds 1 to 3. The bool has no MarshalAs
+        /// attribute, like the other bools here, so it travels as a VARIANT_BOOL.
+        /// </summary>
+        [DispId(1)]
+        bool FullScreenEnabled { get; set; }
+
+        [DispId(2)]
+        short OSD {
+            [return: MarshalAs(UnmanagedType.I2)]
+            get;
+            [param: MarshalAs(UnmanagedType.I2)]
+            set;
+        }
+
+        [DispId(3)]
+        short Resolution {
+            [return: MarshalAs(UnmanagedType.I2)]
+            get;
+            [param: MarshalAs(UnmanagedType.I2)]
+            set;
+        }
+
+        /// <summary>
         /// PreserveSig hands the control's short status straight to the caller. A failure shows up
         /// as a returned value, not as an exception, so callers must test the result.
         /// </summary>

@@ -1,0 +1,205 @@
+using System;
+using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.Configuration;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using IPCamStub;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace IPCamViewer.Tests
+{
+    /// <summary>
+    /// Runs every test body on one long-lived UI thread, closes modal windows as they appear,
+    /// and reaches the program's private controls and handlers.
+    /// </summary>
+    static class Ui
+    {
+        static readonly BlockingCollection<Action> work = new BlockingCollection<Action>();
+        static readonly List<Form> opened = new List<Form>();
+        static System.Windows.Forms.Timer modalTimer;
+
+        /// <summary>Captions and texts ("caption|text") of the message boxes closed so far.</summary>
+        public static readonly List<string> Boxes = new List<string>();
+        /// <summary>The answer given to message boxes (Yes for the confirmations).</summary>
+        public static DialogResult Answer = DialogResult.Yes;
+        /// <summary>Called with each other modal window; it fills and closes it.</summary>
+        public static Action<Form> OnDialog;
+
+        static Ui()
+        {
+            Thread t = new Thread(() =>
+            {
+                modalTimer = new System.Windows.Forms.Timer { Interval = 50 };
+                modalTimer.Tick += (s, e) => CloseModals();
+                modalTimer.Start();
+                while (true)
+                {
+                    Action a;
+                    if (work.TryTake(out a, 10)) a();
+                    Application.DoEvents();
+                }
+            });
+            t.IsBackground = true;
+            t.SetApartmentState(ApartmentState.STA);
+            t.Start();
+        }
+
+        public static void Run(Action body)
+        {
+            Exception error = null;
+            ManualResetEvent done = new ManualResetEvent(false);
+            work.Add(() =>
+            {
+                Boxes.Clear();
+                Answer = DialogResult.Yes;
+                OnDialog = null;
+                try { body(); }
+                catch (Exception e) { error = e; }
+                finally
+                {
+                    foreach (Form f in opened) { try { f.Close(); f.Dispose(); } catch { } }
+                    opened.Clear();
+                    Pump(() => false, 300);
+                    done.Set();
+                }
+            });
+            if (!done.WaitOne(180000)) throw new TimeoutException("test body did not finish");
+            if (error != null) throw new Exception(error.Message, error);
+        }
+
+        static void CloseModals()
+        {
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
+            {
+                if (!f.Modal || f.IsDisposed) continue;
+                if (f.GetType().DeclaringType == typeof(MessageBox))
+                {
+                    Boxes.Add(f.Text + "|" + Field(f, "msgbox_text"));
+                    f.DialogResult = Answer;
+                }
+                else if (OnDialog != null)
+                {
+                    OnDialog(f);
+                }
+            }
+        }
+
+        /// <summary>Processes window messages until the condition holds or the time runs out.</summary>
+        public static bool Pump(Func<bool> until, int ms = 15000)
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(ms);
+            while (!until())
+            {
+                if (DateTime.Now > end) return false;
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+            return true;
+        }
+
+        /// <summary>Shows a window; it is closed after the test.</summary>
+        public static T Show<T>(T form) where T : Form
+        {
+            opened.Add(form);
+            form.Show();
+            return form;
+        }
+
+        public static object Field(object o, string name)
+        {
+            for (Type t = o.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+                if (f != null) return f.GetValue(o);
+            }
+            throw new MissingFieldException(o.GetType().Name, name);
+        }
+
+        public static T Get<T>(object o, string name) { return (T)Field(o, name); }
+
+        public static object Call(object o, string name, params object[] args)
+        {
+            return o.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(o, args);
+        }
+
+        /// <summary>Raises a protected On… event method of a control, such as OnMouseDown.</summary>
+        public static void Raise(Control c, string onEvent, EventArgs e)
+        {
+            typeof(Control).GetMethod(onEvent, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { e });
+        }
+
+        public static void Press(Control c)
+        {
+            Raise(c, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
+        }
+    }
+
+    /// <summary>A camera stand-in on a free port of 127.0.0.1, new for each test.</summary>
+    class Camera : IDisposable
+    {
+        public readonly int Port;
+        public readonly CameraStub Stub;
+
+        static readonly Random random = new Random();
+
+        /// <summary>The viewer keeps ports as short, so the port is a free one below 32768.</summary>
+        public Camera()
+        {
+            while (true)
+            {
+                Port = random.Next(20000, 32000);
+                try
+                {
+                    Stub = new CameraStub(Port);
+                    Stub.Start();
+                    return;
+                }
+                catch (Exception) { }
+            }
+        }
+
+        public string this[string name] { get { return Stub.Value(name); } }
+
+        /// <summary>How many calls of the given CGI the camera has received.</summary>
+        public int Calls(string cgi) { return Stub.Log().Count(l => l.Contains(cgi)); }
+
+        public bool Logged(string text) { return Stub.Log().Any(l => l.Contains(text)); }
+
+        public string Entry(string name) { return "127.0.0.1," + Port + ",admin,," + name + ",32"; }
+
+        public void Dispose() { Stub.Stop(); }
+    }
+
+    /// <summary>Writes the settings that MainForm and Util.GetLoadSetting read.</summary>
+    static class Settings
+    {
+        public static readonly string Root = Path.Combine(Path.GetTempPath(), "ipcamviewer-tests");
+
+        public static void Write(string mode, params string[] cams)
+        {
+            Configuration config = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
+            config.AppSettings.Settings["Mode"].Value = mode;
+            for (int i = 0; i < 9; i++)
+                config.AppSettings.Settings["Cam" + (i + 1)].Value = i < cams.Length ? cams[i] : "";
+            config.AppSettings.Settings["CapturePath"].Value = Path.Combine(Root, "Capture");
+            config.AppSettings.Settings["RECPath"].Value = Path.Combine(Root, "Record");
+            config.AppSettings.Settings["EventCapture"].Value = "false";
+            config.AppSettings.Settings["EventREC"].Value = "false";
+            config.Save();
+            ConfigurationManager.RefreshSection("appSettings");
+            if (Directory.Exists(Root)) Directory.Delete(Root, true);
+        }
+
+        public static string Read(string key)
+        {
+            return ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None).AppSettings.Settings[key].Value;
+        }
+    }
+}
