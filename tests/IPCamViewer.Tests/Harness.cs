@@ -135,9 +135,19 @@ namespace IPCamViewer.Tests
             typeof(Control).GetMethod(onEvent, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { e });
         }
 
-        public static void Press(Control c)
+        public static void Click(Control c) { Raise(c, "OnClick", EventArgs.Empty); }
+
+        /// <summary>
+        /// Starts MainForm the way Program does, with the cameras in slots 1, 2 … and the given
+        /// layout ("4" or "9"), and waits until the first camera plays.
+        /// </summary>
+        public static MainForm StartMain(string mode, params Camera[] cams)
         {
-            Raise(c, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
+            Settings.Write(mode, cams.Select((c, i) => c.Entry("Cam" + (i + 1))).ToArray());
+            MainForm main = Show(new MainForm());
+            UserControl view = Get<UserControl>(main, mode == "4" ? "fourView1" : "nineView1");
+            if (cams.Length > 0) Assert.True(Pump(() => Get<bool>(view, "_iscamplayed1")), "camera 1 does not play");
+            return main;
         }
     }
 

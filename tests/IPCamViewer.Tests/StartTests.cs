@@ -14,16 +14,39 @@ namespace IPCamViewer.Tests
             {
                 Run(() =>
                 {
-                    Settings.Write("9", a.Entry("A"), b.Entry("B"));
-                    MainForm main = Show(new MainForm());
+                    MainForm main = StartMain("9", a, b);
                     NineView nine = Get<NineView>(main, "nineView1");
                     Assert.True(nine.Visible);
-                    Assert.True(Pump(() => Get<bool>(nine, "_iscamplayed1") && Get<bool>(nine, "_iscamplayed2")));
+                    Assert.True(Pump(() => Get<bool>(nine, "_iscamplayed2")));
                     Assert.False(Get<Label>(nine, "label1").Visible);
                     Assert.True(Get<Label>(nine, "label3").Visible);
                     Assert.StartsWith("카메라에 접속할 수 없습니다.", Get<Label>(nine, "label3").Text);
                     Assert.Equal(1, a.Calls("check_user.cgi"));
                     Assert.Equal(1, b.Calls("check_user.cgi"));
+                });
+            }
+        }
+
+        [Fact]
+        public void J24_CloseAsksThenStopsTheVideo()
+        {
+            using (Camera a = new Camera())
+            {
+                Run(() =>
+                {
+                    MainForm main = StartMain("9", a);
+                    Answer = DialogResult.No;
+                    Click(Get<Control>(main, "btnClose"));
+                    Assert.True(main.Visible);
+                    Assert.Contains("확인|AlvoVia 를 종료하시겠습니까?", Boxes);
+
+                    Answer = DialogResult.Yes;
+                    Click(Get<Control>(main, "btnClose"));
+                    Assert.True(main.IsDisposed || !main.Visible);
+                    Pump(() => false, 1500);
+                    int polls = a.Calls("get_status.cgi");
+                    Pump(() => false, 2500);
+                    Assert.Equal(polls, a.Calls("get_status.cgi"));
                 });
             }
         }
