@@ -5,7 +5,8 @@ namespace PridaTro
     using System.Drawing;
     using System.Drawing.Imaging;
     using System.IO;
-    using System.Net;
+    using System.Net.Sockets;
+    using System.Text;
     using System.Text.RegularExpressions;
     using System.Threading;
     using System.Windows.Forms;
@@ -26,7 +27,8 @@ namespace PridaTro
 
         // Bumped each time the camera is forgotten, so results of older connects are dropped.
         private int generation;
-        private string cam;      // "host:port"
+        private string host;
+        private short port;
         private string login;    // "?user=...&pwd=..."
         private bool connected;
         private Timer frames;
@@ -56,18 +58,18 @@ namespace PridaTro
         public short MonitorConnect(string Host, short Port, string User, string Pwd)
         {
             int gen;
-            string cam = Host + ":" + Port;
             string login = "?user=" + Uri.EscapeDataString(User) + "&pwd=" + Uri.EscapeDataString(Pwd);
             lock (sync)
             {
                 Forget();
                 gen = generation;
-                this.cam = cam;
+                host = Host;
+                port = Port;
                 this.login = login;
             }
             ThreadPool.QueueUserWorkItem(delegate
             {
-                string reply = Get(cam, "check_user.cgi", login);
+                string reply = Get(Host, Port, "/check_user.cgi" + login);
                 short result = (short)(reply == null ? 1 : 0);
                 short pri;
                 short.TryParse(Value(reply, "pri"), out pri);
@@ -114,42 +116,23 @@ namespace PridaTro
             return 0;
         }
 
-        public short PlayAudio()
-        {
-            Post(delegate { sink.OnPlayAudioResult(0); });
-            return 0;
-        }
-
-        public short StopAudio()
-        {
-            Post(delegate { sink.OnAudioStopped(0); });
-            return 0;
-        }
-
-        public short StartTalk()
-        {
-            Post(delegate { sink.OnStartTalkResult(0); });
-            return 0;
-        }
-
-        public short StopTalk()
-        {
-            Post(delegate { sink.OnTalkStopped(0); });
-            return 0;
-        }
+        public short PlayAudio() { Post(delegate { sink.OnPlayAudioResult(0); }); return 0; }
+        public short StopAudio() { Post(delegate { sink.OnAudioStopped(0); }); return 0; }
+        public short StartTalk() { Post(delegate { sink.OnStartTalkResult(0); }); return 0; }
+        public short StopTalk() { Post(delegate { sink.OnTalkStopped(0); }); return 0; }
 
         public short Photo2(string Path)
         {
             byte[] jpeg;
-            string cam;
+            string text;
             lock (sync)
             {
                 jpeg = lastFrame;
-                cam = this.cam;
+                text = host + ":" + port;
             }
             if (jpeg == null)
             {
-                using (Bitmap bitmap = Render(cam)) jpeg = Jpeg(bitmap);
+                using (Bitmap bitmap = Render(text)) jpeg = Jpeg(bitmap);
             }
             File.WriteAllBytes(Path, jpeg);
             return 0;
@@ -177,14 +160,16 @@ namespace PridaTro
         /// </summary>
         private void Frame(Timer timer)
         {
-            string cam, login;
+            string host, login;
+            short port;
             lock (sync)
             {
                 if (frames != timer) return;
-                cam = this.cam;
+                host = this.host;
+                port = this.port;
                 login = this.login;
             }
-            string status = Get(cam, "get_status.cgi", login);
+            string status = Get(host, port, "/get_status.cgi" + login);
             if (status == null)
             {
                 int gen;
@@ -202,17 +187,13 @@ namespace PridaTro
                 return;
             }
 
-            Bitmap bitmap = Render(cam);
+            Bitmap bitmap = Render(host + ":" + port);
             byte[] jpeg = Jpeg(bitmap);
             bool alarmNow = Value(status, "alarm_status") == "1";
             bool alarmChanged;
             lock (sync)
             {
-                if (frames != timer)
-                {
-                    bitmap.Dispose();
-                    return;
-                }
+                if (frames != timer) return;
                 lastFrame = jpeg;
                 if (record != null) record.Write(jpeg, 0, jpeg.Length);
                 alarmChanged = alarmNow != alarm;
@@ -220,14 +201,9 @@ namespace PridaTro
             }
             Post(delegate
             {
-                lock (sync)
-                {
-                    if (frames != timer)
-                    {
-                        bitmap.Dispose();
-                        return;
-                    }
-                }
+                bool stopped;
+                lock (sync) stopped = frames != timer;
+                if (stopped) return;
                 Image old = window.BackgroundImage;
                 window.BackgroundImage = bitmap;
                 if (old != null) old.Dispose();
@@ -240,7 +216,7 @@ namespace PridaTro
         /// A frame the size of the window: dark background, host:port and, while OSD is on, the
         /// time.
         /// </summary>
-        private Bitmap Render(string cam)
+        private Bitmap Render(string text)
         {
             Size size = window.ClientSize;
             Bitmap bitmap = new Bitmap(size.Width > 0 ? size.Width : 320, size.Height > 0 ? size.Height : 240);
@@ -248,7 +224,7 @@ namespace PridaTro
             using (Font font = new Font(FontFamily.GenericSansSerif, 10f))
             {
                 g.Clear(Color.FromArgb(24, 24, 32));
-                g.DrawString(cam, font, Brushes.White, 8, 8);
+                g.DrawString(text, font, Brushes.White, 8, 8);
                 if (osd != 0) g.DrawString(DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), font, Brushes.White, 8, 26);
             }
             return bitmap;
@@ -264,19 +240,23 @@ namespace PridaTro
         }
 
         /// <summary>
-        /// The camera's reply, or null when it refuses the login or does not answer.
+        /// The camera's reply to one HTTP GET, or null when it refuses the login, can't be reached
+        /// or leaves a request unanswered for three seconds. Blocking sockets, because Mono's
+        /// HttpWebRequest (and any async connect) waits on pool threads and stalls for seconds, or
+        /// times out, when many tiles ask at once.
         /// </summary>
-        private static string Get(string cam, string cgi, string login)
+        private static string Get(string host, short port, string path)
         {
             try
             {
-                HttpWebRequest request = (HttpWebRequest)WebRequest.Create("http://" + cam + "/" + cgi + login);
-                request.Timeout = 3000;
-                request.Proxy = null;
-                using (WebResponse response = request.GetResponse())
-                using (StreamReader reader = new StreamReader(response.GetResponseStream()))
+                using (TcpClient client = new TcpClient(host, port))
                 {
-                    return reader.ReadToEnd();
+                    client.ReceiveTimeout = 3000;
+                    NetworkStream stream = client.GetStream();
+                    byte[] request = Encoding.ASCII.GetBytes("GET " + path + " HTTP/1.0\r\nHost: " + host + "\r\nConnection: close\r\n\r\n");
+                    stream.Write(request, 0, request.Length);
+                    string reply = new StreamReader(stream).ReadToEnd();
+                    return Regex.IsMatch(reply, "^HTTP/1\\.[01] 200") ? reply : null;
                 }
             }
             catch (Exception)
