@@ -72,12 +72,12 @@ namespace IPCamViewer.Tests
                 Assert.True(C<Control>(main, "panelControl").Visible);
                 Assert.Equal(1, C<ComboBox>(main, "cbResolution").SelectedIndex);
                 Assert.Equal(50, C<TrackBar>(main, "barBright").Value);
-                Assert.Equal("10.1.2.3", C<TextBox>(main, "tbIP").Text);
+                Assert.Equal("127.0.0.3", C<TextBox>(main, "tbIP").Text);
                 Assert.Equal(7m, C<NumericUpDown>(main, "numSensitivity").Value);
                 Assert.Equal("ftp.example.org", C<TextBox>(main, "tbFTPsvr").Text);
                 Assert.Equal("7", C<Label>(main, "lbSpeed").Text);
                 Assert.Equal(a["id"], C<Label>(main, "lbSN").Text);
-            }, "camera_control.cgi?param=0&value=8", "camera_control.cgi?param=1&value=100", "set_network.cgi?ip=10.1.2.3",
+            }, "camera_control.cgi?param=0&value=8", "camera_control.cgi?param=1&value=100", "set_network.cgi?ip=127.0.0.3",
                "set_alarm.cgi?motion_sensitivity=7", "set_ftp.cgi?svr=ftp.example.org", "set_misc.cgi?ptz_patrol_rate=14");
         }
 
@@ -194,13 +194,13 @@ namespace IPCamViewer.Tests
             WithPanel((main, a) =>
             {
                 C<CheckBox>(main, "checkDHCP").Checked = false;
-                C<TextBox>(main, "tbIP").Text = "192.168.0.50";
+                C<TextBox>(main, "tbIP").Text = "127.0.0.50";
                 C<TextBox>(main, "tbSubnet").Text = "255.255.0.0";
-                C<TextBox>(main, "tbGateWay").Text = "192.168.0.1";
-                C<TextBox>(main, "tbDNS").Text = "8.8.8.8";
+                C<TextBox>(main, "tbGateWay").Text = "127.0.0.1";
+                C<TextBox>(main, "tbDNS").Text = "127.0.0.53";
                 C<TextBox>(main, "tbPort").Text = "8081";
                 Click(C<Control>(main, "btnDHCPOk"));
-                Assert.Equal(new[] { "192.168.0.50", "255.255.0.0", "192.168.0.1", "8.8.8.8", "8081" },
+                Assert.Equal(new[] { "127.0.0.50", "255.255.0.0", "127.0.0.1", "127.0.0.53", "8081" },
                     new[] { a["ip"], a["mask"], a["gateway"], a["dns"], a["port"] });
                 Assert.Equal("확인|적용완료!", Boxes.Last());
 
