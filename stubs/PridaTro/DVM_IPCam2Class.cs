@@ -203,7 +203,11 @@ namespace PridaTro
             {
                 bool stopped;
                 lock (sync) stopped = frames != timer;
-                if (stopped) return;
+                if (stopped)
+                {
+                    bitmap.Dispose();
+                    return;
+                }
                 Image old = window.BackgroundImage;
                 window.BackgroundImage = bitmap;
                 if (old != null) old.Dispose();

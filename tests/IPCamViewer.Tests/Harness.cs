@@ -190,7 +190,7 @@ namespace IPCamViewer.Tests
     /// <summary>Writes the settings that MainForm and Util.GetLoadSetting read.</summary>
     static class Settings
     {
-        public static readonly string Root = Path.Combine(Path.GetTempPath(), "ipcamviewer-tests");
+        public static readonly string Root = Path.Combine(Path.GetTempPath(), "ipcamviewer-tests-" + System.Diagnostics.Process.GetCurrentProcess().Id);
 
         public static void Write(string mode, params string[] cams)
         {
