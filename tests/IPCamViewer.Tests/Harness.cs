@@ -64,7 +64,13 @@ namespace IPCamViewer.Tests
                 catch (Exception e) { error = e; }
                 finally
                 {
-                    foreach (Form f in opened) { try { f.Close(); f.Dispose(); } catch { } }
+                    foreach (Form f in opened)
+                    {
+                        // The views register a message filter for the life of the program, which
+                        // runs one MainForm; the tests run many, so theirs are taken out here.
+                        foreach (IMessageFilter view in Views(f)) Application.RemoveMessageFilter(view);
+                        try { f.Close(); f.Dispose(); } catch { }
+                    }
                     opened.Clear();
                     Pump(() => false, 300);
                     done.Set();
@@ -72,6 +78,11 @@ namespace IPCamViewer.Tests
             });
             if (!done.WaitOne(180000)) throw new TimeoutException("test body did not finish");
             if (error != null) throw new Exception(error.Message, error);
+        }
+
+        static IEnumerable<IMessageFilter> Views(Control c)
+        {
+            return c.Controls.Cast<Control>().SelectMany(Views).Concat(c is IMessageFilter ? new[] { (IMessageFilter)c } : new IMessageFilter[0]);
         }
 
         static void CloseModals()
@@ -136,6 +147,23 @@ namespace IPCamViewer.Tests
         }
 
         public static void Click(Control c) { Raise(c, "OnClick", EventArgs.Empty); }
+
+        /// <summary>
+        /// Real mouse input through the X server (xdotool), for the code that reads the mouse
+        /// itself: Control.MouseButtons, Cursor.Position and the message filters.
+        /// </summary>
+        public static void Mouse(string actions)
+        {
+            using (System.Diagnostics.Process p = System.Diagnostics.Process.Start("xdotool", actions))
+                Assert.True(p.WaitForExit(10000), "xdotool " + actions);
+        }
+
+        /// <summary>"mousemove x y" for a point of a control, in screen coordinates.</summary>
+        public static string At(Control c, int x, int y)
+        {
+            System.Drawing.Point p = c.PointToScreen(new System.Drawing.Point(x, y));
+            return "mousemove " + p.X + " " + p.Y + " ";
+        }
 
         /// <summary>
         /// Starts MainForm the way Program does, with the cameras in slots 1, 2 … and the given

@@ -1,3 +1,4 @@
+using System.Drawing;
 using System.Windows.Forms;
 using Xunit;
 using static IPCamViewer.Tests.Ui;
@@ -28,13 +29,20 @@ namespace IPCamViewer.Tests
         }
 
         [Fact]
-        public void J24_CloseAsksThenStopsTheVideo()
+        public void J24_TitleBarMovesTheWindow_CloseAsksThenStopsTheVideo()
         {
             using (Camera a = new Camera())
             {
                 Run(() =>
                 {
                     MainForm main = StartMain("9", a);
+                    Point before = main.Location;
+                    Mouse(At(Get<Control>(main, "panel7"), 40, 10) + "mousedown 1");
+                    Pump(() => false, 300);
+                    Mouse("mousemove_relative 30 20");
+                    Assert.True(Pump(() => main.Location == new Point(before.X + 30, before.Y + 20)), "dragging the title bar does not move the window");
+                    Mouse("mouseup 1");
+
                     Answer = DialogResult.No;
                     Click(Get<Control>(main, "btnClose"));
                     Assert.True(main.Visible);

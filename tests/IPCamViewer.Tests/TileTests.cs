@@ -219,14 +219,9 @@ namespace IPCamViewer.Tests
                     MainForm main = StartMain("4", a);
                     FourView four = Get<FourView>(main, "fourView1");
                     AxDVM_IPCam2 tile = Get<AxDVM_IPCam2>(four, "axDVM_IPCam1");
-                    Point inside = tile.PointToScreen(new Point(tile.Width / 2, tile.Height / 2));
-                    Cursor.Position = inside;
-                    Assert.Equal(inside, Cursor.Position);
-                    Message dbl = Message.Create(tile.Handle, 515, IntPtr.Zero, IntPtr.Zero);
-                    four.PreFilterMessage(ref dbl);
-
+                    Mouse(At(tile, tile.Width / 2, tile.Height / 2) + "click --repeat 2 --delay 80 1");
+                    Assert.True(Pump(() => Field(four, "frmone") != null), "the double-click opens no window");
                     frmOneMode2 one = Get<frmOneMode2>(four, "frmone");
-                    Assert.NotNull(one);
                     try
                     {
                         Assert.True(CamInfo.ZoomVisibled);
@@ -239,13 +234,21 @@ namespace IPCamViewer.Tests
                             Assert.Equal(r.Item2, (int)big.Resolution);
                         }
 
+                        // A press in the top-left third of the window pans up-left until it is released.
                         Assert.False(a.Logged("decoder_control.cgi"));
+                        Mouse(At(one, one.Width / 6, one.Height / 6) + "mousedown 1");
+                        Assert.True(Pump(() => a.Logged("decoder_control.cgi command=90&")), "the mouse zone does not pan");
+                        Mouse("mouseup 1");
+                        Assert.True(Pump(() => a.Logged("decoder_control.cgi command=1&onestep=1")));
+
+                        Assert.False(a.Logged("decoder_control.cgi command=0&"));
                         Message up = Message.Create(big.Handle, 256, (IntPtr)38, IntPtr.Zero);
                         one.PreFilterMessage(ref up);
                         Assert.True(a.Logged("decoder_control.cgi command=0&"));
+                        int stops = a.Calls("command=1&onestep=1");
                         up = Message.Create(big.Handle, 257, (IntPtr)38, IntPtr.Zero);
                         one.PreFilterMessage(ref up);
-                        Assert.True(a.Logged("decoder_control.cgi command=1&"));
+                        Assert.Equal(stops + 1, a.Calls("command=1&onestep=1"));
 
                         Message esc = Message.Create(big.Handle, 256, (IntPtr)27, IntPtr.Zero);
                         one.PreFilterMessage(ref esc);
