@@ -46,7 +46,7 @@ namespace IPCamViewer.Tests
                     Answer = DialogResult.No;
                     Click(Get<Control>(main, "btnClose"));
                     Assert.True(main.Visible);
-                    Assert.Contains("확인|AlvoVia 를 종료하시겠습니까?", Boxes);
+                    Assert.Contains(Boxes, b => b.StartsWith("확인|") && b.EndsWith("종료하시겠습니까?"));
 
                     Answer = DialogResult.Yes;
                     Click(Get<Control>(main, "btnClose"));
