@@ -23,6 +23,11 @@ namespace IPCamViewer.Tests
     {
         static readonly BlockingCollection<Action> work = new BlockingCollection<Action>();
         static readonly List<Form> opened = new List<Form>();
+        /// <summary>
+        /// FourView and NineView register a message filter for the life of the program, which runs
+        /// one MainForm; the tests run many, so theirs are taken out after each test.
+        /// </summary>
+        static readonly List<IMessageFilter> views = new List<IMessageFilter>();
         static System.Windows.Forms.Timer modalTimer;
 
         /// <summary>Captions and texts ("caption|text") of the message boxes closed so far.</summary>
@@ -64,14 +69,10 @@ namespace IPCamViewer.Tests
                 catch (Exception e) { error = e; }
                 finally
                 {
-                    foreach (Form f in opened)
-                    {
-                        // The views register a message filter for the life of the program, which
-                        // runs one MainForm; the tests run many, so theirs are taken out here.
-                        foreach (IMessageFilter view in Views(f)) Application.RemoveMessageFilter(view);
-                        try { f.Close(); f.Dispose(); } catch { }
-                    }
+                    foreach (Form f in opened) { try { f.Close(); f.Dispose(); } catch { } }
                     opened.Clear();
+                    foreach (IMessageFilter view in views) Application.RemoveMessageFilter(view);
+                    views.Clear();
                     Pump(() => false, 300);
                     done.Set();
                 }
@@ -119,6 +120,7 @@ namespace IPCamViewer.Tests
         public static T Show<T>(T form) where T : Form
         {
             opened.Add(form);
+            views.AddRange(Views(form));
             form.Show();
             return form;
         }
