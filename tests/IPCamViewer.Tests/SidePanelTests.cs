@@ -62,21 +62,19 @@ namespace IPCamViewer.Tests
             if (error != null) throw new Exception((error.InnerException ?? error).Message, error);
         }
 
-        static T C<T>(object o, string name) where T : Control { return Get<T>(o, name); }
-
         [Fact]
         public void J12_SidePanelFillsEveryGroupFromTheCamera()
         {
             WithPanel((main, a) =>
             {
-                Assert.True(C<Control>(main, "panelControl").Visible);
-                Assert.Equal(1, C<ComboBox>(main, "cbResolution").SelectedIndex);
-                Assert.Equal(50, C<TrackBar>(main, "barBright").Value);
-                Assert.Equal("127.0.0.3", C<TextBox>(main, "tbIP").Text);
-                Assert.Equal(7m, C<NumericUpDown>(main, "numSensitivity").Value);
-                Assert.Equal("ftp.example.org", C<TextBox>(main, "tbFTPsvr").Text);
-                Assert.Equal("7", C<Label>(main, "lbSpeed").Text);
-                Assert.Equal(a["id"], C<Label>(main, "lbSN").Text);
+                Assert.True(Get<Control>(main, "panelControl").Visible);
+                Assert.Equal(1, Get<ComboBox>(main, "cbResolution").SelectedIndex);
+                Assert.Equal(50, Get<TrackBar>(main, "barBright").Value);
+                Assert.Equal("127.0.0.3", Get<TextBox>(main, "tbIP").Text);
+                Assert.Equal(7m, Get<NumericUpDown>(main, "numSensitivity").Value);
+                Assert.Equal("ftp.example.org", Get<TextBox>(main, "tbFTPsvr").Text);
+                Assert.Equal("7", Get<Label>(main, "lbSpeed").Text);
+                Assert.Equal(a["id"], Get<Label>(main, "lbSN").Text);
             }, "camera_control.cgi?param=0&value=8", "camera_control.cgi?param=1&value=100", "set_network.cgi?ip=127.0.0.3",
                "set_alarm.cgi?motion_sensitivity=7", "set_ftp.cgi?svr=ftp.example.org", "set_misc.cgi?ptz_patrol_rate=14");
         }
@@ -90,9 +88,9 @@ namespace IPCamViewer.Tests
                 {
                     MainForm main = StartMain("4", a);
                     a.Stub.Stop();
-                    Click(C<Control>(main, "btnHidden"));
+                    Click(Get<Control>(main, "btnHidden"));
                     Assert.Contains(Boxes, b => b.StartsWith("오류|카메라 정보를 가져오지 못했습니다."));
-                    Assert.False(C<Control>(main, "tabControl1").Enabled);
+                    Assert.False(Get<Control>(main, "tabControl1").Enabled);
                 });
             }
         }
@@ -104,9 +102,9 @@ namespace IPCamViewer.Tests
             {
                 int before = Commands(a).Length;
                 MouseEventArgs left = new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0);
-                Click(C<Control>(main, "btnUp"));
-                Raise(C<Control>(main, "btnRight"), "OnMouseDown", left);
-                Raise(C<Control>(main, "btnRight"), "OnMouseUp", left);
+                Click(Get<Control>(main, "btnUp"));
+                Raise(Get<Control>(main, "btnRight"), "OnMouseDown", left);
+                Raise(Get<Control>(main, "btnRight"), "OnMouseUp", left);
                 Assert.Equal(true, Call(main, "ProcessCmdKey", new Message(), Keys.Left));
                 Assert.Equal(new[] { "command=0&onestep=1", "command=6", "command=1&onestep=1", "command=4&onestep=1" },
                     Commands(a).Skip(before));
@@ -119,7 +117,7 @@ namespace IPCamViewer.Tests
             WithPanel((main, a) =>
             {
                 int before = Commands(a).Length;
-                foreach (string b in new[] { "btnHor", "btnHStop", "btnVer", "btnVStop" }) Click(C<Control>(main, b));
+                foreach (string b in new[] { "btnHor", "btnHStop", "btnVer", "btnVStop" }) Click(Get<Control>(main, b));
                 Assert.Equal(new[] { "command=28&onestep=1", "command=29&onestep=1", "command=26&onestep=1", "command=27&onestep=1" },
                     Commands(a).Skip(before));
             });
@@ -131,15 +129,15 @@ namespace IPCamViewer.Tests
             WithPanel((main, a) =>
             {
                 string[] rows = { "lbUp", "lbDown", "lbLeft", "lbRight" };
-                Click(C<Control>(main, "btnSpeedpop"));
-                Assert.All(rows, r => Assert.True(C<Control>(main, r).Visible, r));
-                Click(C<Control>(main, "btnSpeedpop"));
-                Assert.All(rows, r => Assert.False(C<Control>(main, r).Visible, r));
+                Click(Get<Control>(main, "btnSpeedpop"));
+                Assert.All(rows, r => Assert.True(Get<Control>(main, r).Visible, r));
+                Click(Get<Control>(main, "btnSpeedpop"));
+                Assert.All(rows, r => Assert.False(Get<Control>(main, r).Visible, r));
 
-                Click(C<Control>(main, "btnSpdp"));
-                Assert.Equal("6", C<Label>(main, "lbSpeed").Text);
+                Click(Get<Control>(main, "btnSpdp"));
+                Assert.Equal("6", Get<Label>(main, "lbSpeed").Text);
                 Assert.Equal("12", a["ptz_patrol_rate"]);
-                Click(C<Control>(main, "btnUpspdup"));
+                Click(Get<Control>(main, "btnUpspdup"));
                 Assert.Equal("12", a["ptz_patrol_up_rate"]);
                 Assert.Equal("12", a["ptz_patrol_rate"]);
                 Assert.Equal("10", a["ptz_patrol_down_rate"]);
@@ -151,36 +149,36 @@ namespace IPCamViewer.Tests
         {
             WithPanel((main, a) =>
             {
-                ComboBox res = C<ComboBox>(main, "cbResolution");
+                ComboBox res = Get<ComboBox>(main, "cbResolution");
                 res.SelectedIndex = 0; Assert.Equal("4", a["resolution"]);
                 res.SelectedIndex = 1; Assert.Equal("8", a["resolution"]);
                 res.SelectedIndex = 2; Assert.Equal("32", a["resolution"]);
-                C<ComboBox>(main, "cbMode").SelectedIndex = 2;
+                Get<ComboBox>(main, "cbMode").SelectedIndex = 2;
                 Assert.Equal("2", a["mode"]);
 
-                TrackBar bright = C<TrackBar>(main, "barBright"), contrast = C<TrackBar>(main, "barContrast");
+                TrackBar bright = Get<TrackBar>(main, "barBright"), contrast = Get<TrackBar>(main, "barContrast");
                 bright.Value = 40; Assert.Equal("80", a["brightness"]);
                 contrast.Value = 2; Assert.Equal("2", a["contrast"]);
 
                 // Holding + steps the bar on the timer; releasing stops it.
                 MouseEventArgs left = new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0);
-                Raise(C<Control>(main, "btnBrightPlus"), "OnMouseDown", left);
+                Raise(Get<Control>(main, "btnBrightPlus"), "OnMouseDown", left);
                 Assert.True(Pump(() => bright.Value >= 42, 3000), "brightness did not step");
-                Raise(C<Control>(main, "btnBrightPlus"), "OnMouseUp", left);
+                Raise(Get<Control>(main, "btnBrightPlus"), "OnMouseUp", left);
                 int held = bright.Value;
                 Pump(() => false, 500);
                 Assert.Equal(held, bright.Value);
                 Assert.Equal((held * 2).ToString(), a["brightness"]);
-                Raise(C<Control>(main, "btnContrastdn"), "OnMouseDown", left);
+                Raise(Get<Control>(main, "btnContrastdn"), "OnMouseDown", left);
                 Assert.True(Pump(() => contrast.Value == 0, 3000), "contrast did not step");
-                Raise(C<Control>(main, "btnContrastdn"), "OnMouseUp", left);
+                Raise(Get<Control>(main, "btnContrastdn"), "OnMouseUp", left);
                 Assert.Equal("0", a["contrast"]);
 
                 string[] flips = { "rbVertical", "rbHorizon", "rbMix", "rbCenter" };
                 string[] codes = { "1", "2", "3", "0" };
                 for (int i = 0; i < flips.Length; i++)
                 {
-                    RadioButton rb = C<RadioButton>(main, flips[i]);
+                    RadioButton rb = Get<RadioButton>(main, flips[i]);
                     rb.Checked = true;
                     Click(rb);
                     Assert.Equal(codes[i], a["flip"]);
@@ -193,32 +191,32 @@ namespace IPCamViewer.Tests
         {
             WithPanel((main, a) =>
             {
-                C<CheckBox>(main, "checkDHCP").Checked = false;
-                C<TextBox>(main, "tbIP").Text = "127.0.0.50";
-                C<TextBox>(main, "tbSubnet").Text = "255.255.0.0";
-                C<TextBox>(main, "tbGateWay").Text = "127.0.0.1";
-                C<TextBox>(main, "tbDNS").Text = "127.0.0.53";
-                C<TextBox>(main, "tbPort").Text = "8081";
-                Click(C<Control>(main, "btnDHCPOk"));
+                Get<CheckBox>(main, "checkDHCP").Checked = false;
+                Get<TextBox>(main, "tbIP").Text = "127.0.0.50";
+                Get<TextBox>(main, "tbSubnet").Text = "255.255.0.0";
+                Get<TextBox>(main, "tbGateWay").Text = "127.0.0.1";
+                Get<TextBox>(main, "tbDNS").Text = "127.0.0.53";
+                Get<TextBox>(main, "tbPort").Text = "8081";
+                Click(Get<Control>(main, "btnDHCPOk"));
                 Assert.Equal(new[] { "127.0.0.50", "255.255.0.0", "127.0.0.1", "127.0.0.53", "8081" },
                     new[] { a["ip"], a["mask"], a["gateway"], a["dns"], a["port"] });
                 Assert.Equal("확인|적용완료!", Boxes.Last());
 
                 // Issue 7 slip 4: the ADSL apply follows checkADSL, with DHCP off.
-                C<CheckBox>(main, "checkADSL").Checked = true;
-                C<TextBox>(main, "tbADSLID").Text = "adsluser";
-                C<TextBox>(main, "tbADSLPW").Text = "adslpw";
-                Click(C<Control>(main, "btnADSLOk"));
+                Get<CheckBox>(main, "checkADSL").Checked = true;
+                Get<TextBox>(main, "tbADSLID").Text = "adsluser";
+                Get<TextBox>(main, "tbADSLPW").Text = "adslpw";
+                Click(Get<Control>(main, "btnADSLOk"));
                 Assert.Equal("adsluser", a["pppoe_user"]);
                 Assert.Equal("1", a["pppoe_enable"]);
                 Assert.Equal("확인|적용완료!", Boxes.Last());
 
-                C<CheckBox>(main, "checkUPnP").Checked = true;
-                Click(C<Control>(main, "btnUPnPOk"));
+                Get<CheckBox>(main, "checkUPnP").Checked = true;
+                Click(Get<Control>(main, "btnUPnPOk"));
                 Assert.Equal("1", a["upnp_enable"]);
 
                 a.Stub.Stop();
-                Click(C<Control>(main, "btnADSLOk"));
+                Click(Get<Control>(main, "btnADSLOk"));
                 Assert.StartsWith("실패|", Boxes.Last());
             });
         }
@@ -228,23 +226,23 @@ namespace IPCamViewer.Tests
         {
             WithPanel((main, a) =>
             {
-                C<CheckBox>(main, "checkMotion").Checked = true;
+                Get<CheckBox>(main, "checkMotion").Checked = true;
                 Assert.Equal("1", a["alarm_motion_armed"]);
                 Assert.Equal("확인|적용완료!", Boxes.Last());
-                C<NumericUpDown>(main, "numSensitivity").Value = 8;
+                Get<NumericUpDown>(main, "numSensitivity").Value = 8;
                 Assert.Equal("8", a["alarm_motion_sensitivity"]);
-                CheckBox nine = C<CheckBox>(main, "checkBox9");
+                CheckBox nine = Get<CheckBox>(main, "checkBox9");
                 Click(nine);
                 Assert.True(nine.Checked);
                 Assert.Equal("1", a["alarm_iolinkage"]);
 
                 // Issue 7 slip 5: the armed box is sent as input_armed, so it reads back after a refresh.
-                C<CheckBox>(main, "checkArmed").Checked = true;
+                Get<CheckBox>(main, "checkArmed").Checked = true;
                 Assert.Equal("1", a["alarm_input_armed"]);
-                Click(C<Control>(main, "btnHidden"));
-                Click(C<Control>(main, "btnHidden"));
-                Assert.True(C<Control>(main, "tabControl1").Enabled);
-                Assert.True(C<CheckBox>(main, "checkArmed").Checked);
+                Click(Get<Control>(main, "btnHidden"));
+                Click(Get<Control>(main, "btnHidden"));
+                Assert.True(Get<Control>(main, "tabControl1").Enabled);
+                Assert.True(Get<CheckBox>(main, "checkArmed").Checked);
             });
         }
 
@@ -253,13 +251,13 @@ namespace IPCamViewer.Tests
         {
             WithPanel((main, a) =>
             {
-                C<CheckBox>(main, "checkEMail").Checked = true;
-                Dialog<frmSendMail>(() => Click(C<Control>(main, "btnSMTP")), f =>
+                Get<CheckBox>(main, "checkEMail").Checked = true;
+                Dialog<frmSendMail>(() => Click(Get<Control>(main, "btnSMTP")), f =>
                 {
-                    C<TextBox>(f, "tbSvr").Text = "smtp.example.com";
-                    C<TextBox>(f, "tbSender").Text = "cam@example.com";
-                    C<TextBox>(f, "tbPort").Text = "587";
-                    Click(C<Control>(f, "btnApply"));
+                    Get<TextBox>(f, "tbSvr").Text = "smtp.example.com";
+                    Get<TextBox>(f, "tbSender").Text = "cam@example.com";
+                    Get<TextBox>(f, "tbPort").Text = "587";
+                    Click(Get<Control>(f, "btnApply"));
                 });
                 Assert.Equal("smtp.example.com", a["mail_svr"]);
                 Assert.Equal("cam@example.com", a["mail_sender"]);
@@ -280,20 +278,20 @@ namespace IPCamViewer.Tests
                     NineView nine = Get<NineView>(main, "nineView1");
                     Assert.True(Pump(() => Get<bool>(nine, "_iscamplayed2")), "camera 2 does not play");
                     nine.SelectedViewIndex = 1;
-                    Click(C<Control>(main, "btnHidden"));
-                    Assert.Equal(b["id"], C<Label>(main, "lbSN").Text);
+                    Click(Get<Control>(main, "btnHidden"));
+                    Assert.Equal(b["id"], Get<Label>(main, "lbSN").Text);
 
-                    C<ComboBox>(main, "cbResolution").SelectedIndex = 0;
+                    Get<ComboBox>(main, "cbResolution").SelectedIndex = 0;
                     Assert.Equal("4", b["resolution"]);
                     Assert.Equal("32", a["resolution"]);
                     Assert.Equal("4", CamInfo.GetCamInfo(1)[5]);
                     Assert.Equal("32", CamInfo.GetCamInfo(0)[5]);
 
-                    C<CheckBox>(main, "checkEMail").Checked = true;
-                    Dialog<frmSendMail>(() => Click(C<Control>(main, "btnSMTP")), f =>
+                    Get<CheckBox>(main, "checkEMail").Checked = true;
+                    Dialog<frmSendMail>(() => Click(Get<Control>(main, "btnSMTP")), f =>
                     {
-                        C<TextBox>(f, "tbSvr").Text = "smtp.two.example";
-                        Click(C<Control>(f, "btnApply"));
+                        Get<TextBox>(f, "tbSvr").Text = "smtp.two.example";
+                        Click(Get<Control>(f, "btnApply"));
                     });
                     Assert.Equal("smtp.two.example", b["mail_svr"]);
                     Assert.Equal("", a["mail_svr"]);
@@ -306,15 +304,15 @@ namespace IPCamViewer.Tests
         {
             WithPanel((main, a) =>
             {
-                C<CheckBox>(main, "checkFTP").Checked = true;
-                C<TextBox>(main, "tbFTPsvr").Text = "ftp.example.com";
-                C<TextBox>(main, "tbFTPPort").Text = "2121";
-                C<TextBox>(main, "tbFTPID").Text = "ftpuser";
-                C<TextBox>(main, "tbFTPPW").Text = "ftppw";
-                C<TextBox>(main, "tbFTPDirectory").Text = "/upload";
-                C<ComboBox>(main, "cbFTPMode").SelectedIndex = 1;
-                C<NumericUpDown>(main, "numFTPInt").Value = 9;
-                Click(C<Control>(main, "btnFTP"));
+                Get<CheckBox>(main, "checkFTP").Checked = true;
+                Get<TextBox>(main, "tbFTPsvr").Text = "ftp.example.com";
+                Get<TextBox>(main, "tbFTPPort").Text = "2121";
+                Get<TextBox>(main, "tbFTPID").Text = "ftpuser";
+                Get<TextBox>(main, "tbFTPPW").Text = "ftppw";
+                Get<TextBox>(main, "tbFTPDirectory").Text = "/upload";
+                Get<ComboBox>(main, "cbFTPMode").SelectedIndex = 1;
+                Get<NumericUpDown>(main, "numFTPInt").Value = 9;
+                Click(Get<Control>(main, "btnFTP"));
                 Assert.Equal(new[] { "ftp.example.com", "2121", "ftpuser", "ftppw", "/upload", "1", "9" },
                     new[] { a["ftp_svr"], a["ftp_port"], a["ftp_user"], a["ftp_pwd"], a["ftp_dir"], a["ftp_mode"], a["ftp_upload_interval"] });
                 Assert.Equal("확인|적용완료!", Boxes.Last());
@@ -326,11 +324,11 @@ namespace IPCamViewer.Tests
         {
             WithPanel((main, a) =>
             {
-                Assert.Equal(a["id"], C<Label>(main, "lbSN").Text);
-                Assert.Equal(a["sys_ver"], C<Label>(main, "lbFWVer").Text);
-                C<CheckBox>(main, "checkSync").Checked = false;
-                C<ComboBox>(main, "cbServer").SelectedItem = "pool.ntp.org";
-                Click(C<Control>(main, "btnTimeOk"));
+                Assert.Equal(a["id"], Get<Label>(main, "lbSN").Text);
+                Assert.Equal(a["sys_ver"], Get<Label>(main, "lbFWVer").Text);
+                Get<CheckBox>(main, "checkSync").Checked = false;
+                Get<ComboBox>(main, "cbServer").SelectedItem = "pool.ntp.org";
+                Click(Get<Control>(main, "btnTimeOk"));
                 Assert.Equal("pool.ntp.org", a["ntp_svr"]);
                 Assert.Equal("0", a["ntp_enable"]);
                 Assert.Equal("확인|적용완료!", Boxes.Last());
@@ -343,7 +341,7 @@ namespace IPCamViewer.Tests
             WithPanel((main, a) =>
             {
                 string text = null;
-                Dialog<frmLog>(() => Click(C<Control>(main, "btnLogView")), f => text = C<TextBox>(f, "tbLog").Text);
+                Dialog<frmLog>(() => Click(Get<Control>(main, "btnLogView")), f => text = Get<TextBox>(f, "tbLog").Text);
                 Assert.Contains(a.Stub.Log()[0], text);
                 Assert.Contains("get_params.cgi", text);
                 Assert.Contains("get_misc.cgi", text);
@@ -355,22 +353,22 @@ namespace IPCamViewer.Tests
         {
             WithPanel((main, a) =>
             {
-                C<NumericUpDown>(main, "numSensitivity").Value = 8;
+                Get<NumericUpDown>(main, "numSensitivity").Value = 8;
                 Assert.Equal("8", a["alarm_motion_sensitivity"]);
 
                 Answer = DialogResult.No;
-                Click(C<Control>(main, "btnRestore"));
-                Click(C<Control>(main, "btnReset"));
+                Click(Get<Control>(main, "btnRestore"));
+                Click(Get<Control>(main, "btnReset"));
                 Assert.Equal(0, a.Calls("restore_factory.cgi"));
                 Assert.Equal(0, a.Calls("reboot.cgi"));
                 Assert.Equal("8", a["alarm_motion_sensitivity"]);
 
                 Answer = DialogResult.Yes;
-                Click(C<Control>(main, "btnRestore"));
+                Click(Get<Control>(main, "btnRestore"));
                 Assert.Equal(1, a.Calls("restore_factory.cgi"));
                 Assert.Equal("5", a["alarm_motion_sensitivity"]);
                 Assert.StartsWith("확인|초기화되었습니다.", Boxes.Last());
-                Click(C<Control>(main, "btnReset"));
+                Click(Get<Control>(main, "btnReset"));
                 Assert.Equal(1, a.Calls("reboot.cgi"));
                 Assert.StartsWith("확인|리셋완료!", Boxes.Last());
             });
