@@ -34,6 +34,8 @@ namespace IPCamViewer
         /// 캡처/녹화 폴더, 이벤트 캡처/녹화 여부를 CamInfo로 불러옵니다. 빈 값의 CamN은 카메라 없음입니다.
         /// 설정 파일을 매번 새로 엽니다. Mono의 ConfigurationManager.AppSettings는 RefreshSection 후에도
         /// 처음 읽은 값을 돌려주므로, 환경설정에서 저장한 값이 바로 반영되지 않습니다.
+        /// 캡처/녹화 폴더는 현재 폴더 기준의 전체 경로로 바꿉니다. Mono(MONO_IOMAP)는 상대 경로의
+        /// Directory.CreateDirectory에서 '\'를 나누지 않아 하위 폴더가 만들어지지 않습니다.
         /// </summary>
         public static void GetLoadSetting()
         {
@@ -51,8 +53,8 @@ namespace IPCamViewer
                     CamInfo.SetCamInfo(i, temp[0], temp[1], temp[2], temp[3], temp[4], temp[5]);
                 }
             }
-            CamInfo.CapturePath = settings["CapturePath"].Value;
-            CamInfo.RECPath = settings["RECPath"].Value;
+            CamInfo.CapturePath = Path.Combine(Environment.CurrentDirectory, settings["CapturePath"].Value);
+            CamInfo.RECPath = Path.Combine(Environment.CurrentDirectory, settings["RECPath"].Value);
             CamInfo.EventCapture = Convert.ToBoolean(settings["EventCapture"].Value);
             CamInfo.EventREC = Convert.ToBoolean(settings["EventREC"].Value);
         }

@@ -69,7 +69,20 @@ namespace PridaTro
             }
             ThreadPool.QueueUserWorkItem(delegate
             {
-                string reply = Get(Host, Port, "/check_user.cgi" + login);
+                string answer = Answer(Host, Port, "/check_user.cgi" + login);
+                if (answer == null)
+                {
+                    // A camera that can't be reached is reported as a dropped connection a second
+                    // later, as often as it is asked for, until it answers again.
+                    Thread.Sleep(1000);
+                    Post(delegate
+                    {
+                        lock (sync) if (gen != generation) return;
+                        sink.OnMonitorDisconnected(1);
+                    });
+                    return;
+                }
+                string reply = Ok(answer);
                 short result = (short)(reply == null ? 1 : 0);
                 short pri;
                 short.TryParse(Value(reply, "pri"), out pri);
@@ -169,7 +182,7 @@ namespace PridaTro
                 port = this.port;
                 login = this.login;
             }
-            string status = Get(host, port, "/get_status.cgi" + login);
+            string status = Ok(Answer(host, port, "/get_status.cgi" + login));
             if (status == null)
             {
                 int gen;
@@ -217,19 +230,20 @@ namespace PridaTro
         }
 
         /// <summary>
-        /// A frame the size of the window: dark background, host:port and, while OSD is on, the
-        /// time.
+        /// A frame the size of the window: dark background and, centred, host:port and, while OSD
+        /// is on, the time.
         /// </summary>
         private Bitmap Render(string text)
         {
             Size size = window.ClientSize;
             Bitmap bitmap = new Bitmap(size.Width > 0 ? size.Width : 320, size.Height > 0 ? size.Height : 240);
+            if (osd != 0) text += "\n" + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
             using (Graphics g = Graphics.FromImage(bitmap))
             using (Font font = new Font(FontFamily.GenericSansSerif, 10f))
+            using (StringFormat centre = new StringFormat { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center })
             {
                 g.Clear(Color.FromArgb(24, 24, 32));
-                g.DrawString(text, font, Brushes.White, 8, 8);
-                if (osd != 0) g.DrawString(DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), font, Brushes.White, 8, 26);
+                g.DrawString(text, font, Brushes.White, new RectangleF(0, 0, bitmap.Width, bitmap.Height), centre);
             }
             return bitmap;
         }
@@ -243,13 +257,19 @@ namespace PridaTro
             }
         }
 
+        // The answer when it is a 200, else null (the camera refuses the login, or can't be reached).
+        private static string Ok(string answer)
+        {
+            return answer != null && Regex.IsMatch(answer, "^HTTP/1\\.[01] 200") ? answer : null;
+        }
+
         /// <summary>
-        /// The camera's reply to one HTTP GET, or null when it refuses the login, can't be reached
-        /// or leaves a request unanswered for three seconds. Blocking sockets, because Mono's
-        /// HttpWebRequest (and any async connect) waits on pool threads and stalls for seconds, or
-        /// times out, when many tiles ask at once.
+        /// The camera's whole answer to one HTTP GET, whatever its status, or null when it can't be
+        /// reached or leaves the request unanswered for three seconds. Blocking sockets, because
+        /// Mono's HttpWebRequest (and any async connect) waits on pool threads and stalls for
+        /// seconds, or times out, when many tiles ask at once.
         /// </summary>
-        private static string Get(string host, short port, string path)
+        private static string Answer(string host, short port, string path)
         {
             try
             {
@@ -259,8 +279,7 @@ namespace PridaTro
                     NetworkStream stream = client.GetStream();
                     byte[] request = Encoding.ASCII.GetBytes("GET " + path + " HTTP/1.0\r\nHost: " + host + "\r\nConnection: close\r\n\r\n");
                     stream.Write(request, 0, request.Length);
-                    string reply = new StreamReader(stream).ReadToEnd();
-                    return Regex.IsMatch(reply, "^HTTP/1\\.[01] 200") ? reply : null;
+                    return new StreamReader(stream).ReadToEnd();
                 }
             }
             catch (Exception)

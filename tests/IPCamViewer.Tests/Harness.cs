@@ -217,10 +217,19 @@ namespace IPCamViewer.Tests
         public void Dispose() { Stub.Stop(); }
     }
 
-    /// <summary>Writes the settings that MainForm and Util.GetLoadSetting read.</summary>
+    /// <summary>
+    /// Writes the settings that MainForm and Util.GetLoadSetting read. The folders are relative, as
+    /// App.config ships them, to the current directory, which is a folder of this run.
+    /// </summary>
     static class Settings
     {
         public static readonly string Root = Path.Combine(Path.GetTempPath(), "ipcamviewer-tests-" + System.Diagnostics.Process.GetCurrentProcess().Id);
+
+        static Settings()
+        {
+            Directory.CreateDirectory(Root);
+            Environment.CurrentDirectory = Root;
+        }
 
         public static void Write(string mode, params string[] cams)
         {
@@ -228,13 +237,14 @@ namespace IPCamViewer.Tests
             config.AppSettings.Settings["Mode"].Value = mode;
             for (int i = 0; i < 9; i++)
                 config.AppSettings.Settings["Cam" + (i + 1)].Value = i < cams.Length ? cams[i] : "";
-            config.AppSettings.Settings["CapturePath"].Value = Path.Combine(Root, "Capture");
-            config.AppSettings.Settings["RECPath"].Value = Path.Combine(Root, "Record");
+            config.AppSettings.Settings["CapturePath"].Value = "Capture";
+            config.AppSettings.Settings["RECPath"].Value = "Record";
             config.AppSettings.Settings["EventCapture"].Value = "false";
             config.AppSettings.Settings["EventREC"].Value = "false";
             config.Save();
             ConfigurationManager.RefreshSection("appSettings");
-            if (Directory.Exists(Root)) Directory.Delete(Root, true);
+            foreach (string dir in new[] { "Capture", "Record" })
+                if (Directory.Exists(dir)) Directory.Delete(dir, true);
         }
 
         public static string Read(string key)

@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.IO;
 using System.Linq;
-using System.Threading;
 using System.Windows.Forms;
 using AxPridaTro;
 using Xunit;
@@ -296,8 +295,12 @@ namespace IPCamViewer.Tests
                 {
                     NineView nine = Get<NineView>(StartMain("9", a, b), "nineView1");
                     Assert.True(Pump(() => Played(nine, 2)));
+                    int drops = 0;
+                    Get<AxDVM_IPCam2>(nine, "axDVM_IPCam2").OnMonitorDisconnected += (s, e) => drops++;
                     b.Stub.Stop();
-                    Thread.Sleep(2500);
+                    // The drop, then a reconnect the absent camera refused.
+                    Assert.True(Pump(() => drops >= 2), "no reconnect is tried while the camera is away");
+                    Assert.True(Get<Label>(nine, "label2").Visible);
                     b.Stub.Start();
                     Assert.True(Pump(() => a.Calls("check_user.cgi") + b.Calls("check_user.cgi") == 3 && Played(nine, 2)), "tile 2 does not reconnect");
                     Assert.Equal(2, b.Calls("check_user.cgi"));
@@ -307,14 +310,16 @@ namespace IPCamViewer.Tests
         }
 
         [Fact]
-        public void RefusedLoginKeepsTheLabelAndEmptySlotShowsIt()
+        public void RefusedLoginKeepsTheLabelAndEmptyOrUnreachableSlotShowsIt()
         {
             using (Camera a = new Camera())
             using (Camera b = new Camera())
+            using (Camera away = new Camera())
             {
+                away.Stub.Stop();
                 Run(() =>
                 {
-                    Settings.Write("9", a.Entry("Cam1"), "127.0.0.1," + b.Port + ",nobody,,Cam2,32");
+                    Settings.Write("9", a.Entry("Cam1"), "127.0.0.1," + b.Port + ",nobody,,Cam2,32", away.Entry("Cam3"));
                     MainForm main = Show(new MainForm());
                     NineView nine = Get<NineView>(main, "nineView1");
                     Assert.True(Pump(() => Played(nine, 1) && b.Calls("check_user.cgi") == 1));
@@ -322,14 +327,14 @@ namespace IPCamViewer.Tests
                     Assert.False(Played(nine, 2), "the refused tile plays");
                     Assert.True(Get<Label>(nine, "label2").Visible, "the refused tile hides its label");
 
-                    // In the four view the labels start hidden: an empty slot must show its own.
+                    // In the four view the labels start hidden: an empty or unreachable slot must show its own.
                     RadioButton rbFour = Get<RadioButton>(main, "rbFour");
                     rbFour.Checked = true;
                     Click(rbFour);
                     FourView four = Get<FourView>(main, "fourView1");
                     Assert.True(Pump(() => Played(four, 1)));
-                    Assert.True(Get<Label>(four, "label3").Visible, "the empty slot shows no label");
                     Assert.True(Get<Label>(four, "label4").Visible, "the empty slot shows no label");
+                    Assert.True(Pump(() => Get<Label>(four, "label3").Visible, 5000), "the unreachable slot shows no label");
                 });
             }
         }
