@@ -10,6 +10,12 @@ namespace IPCamViewer
             {
                 components.Dispose();
             }
+            if (disposing)
+            {
+                System.Windows.Forms.Application.RemoveMessageFilter(this);
+                fontregular.Dispose();
+                fontbold.Dispose();
+            }
             base.Dispose(disposing);
         }
 

@@ -65,8 +65,8 @@ namespace IPCamViewer
             tmREC3.Tick += new EventHandler(tmREC3_Tick);
             tmREC4.Tick += new EventHandler(tmREC4_Tick);
 
-            // The filter stays registered for the lifetime of the application thread. Every
-            // message on that thread passes through PreFilterMessage from here on.
+            // The filter stays registered until the control is disposed. Every message on the
+            // application thread passes through PreFilterMessage until then.
             Application.AddMessageFilter(this);
         }
 
@@ -397,7 +397,7 @@ namespace IPCamViewer
             if (CamInfo.GetCamInfo(0) != null)
             {
                 string[] temp = CamInfo.GetCamInfo(0);
-                axDVM_IPCam1.MonitorConnect(temp[0], Convert.ToInt16(temp[1]), temp[2], temp[3]);
+                axDVM_IPCam1.MonitorConnect(temp[0], unchecked((short)Convert.ToUInt16(temp[1])), temp[2], temp[3]);
                 // An empty stored name falls back to "CamN". The title also serves as the folder
                 // name for captures and recordings.
                 gbCam1.Text = temp[4].Equals(string.Empty) ? "Cam1" : temp[4];
@@ -413,7 +413,7 @@ namespace IPCamViewer
             if (CamInfo.GetCamInfo(1) != null)
             {
                 string[] temp = CamInfo.GetCamInfo(1);
-                axDVM_IPCam2.MonitorConnect(temp[0], Convert.ToInt16(temp[1]), temp[2], temp[3]);
+                axDVM_IPCam2.MonitorConnect(temp[0], unchecked((short)Convert.ToUInt16(temp[1])), temp[2], temp[3]);
                 gbCam2.Text = temp[4].Equals(string.Empty) ? "Cam2" : temp[4];
             }
             else
@@ -425,7 +425,7 @@ namespace IPCamViewer
             if (CamInfo.GetCamInfo(2) != null)
             {
                 string[] temp = CamInfo.GetCamInfo(2);
-                axDVM_IPCam3.MonitorConnect(temp[0], Convert.ToInt16(temp[1]), temp[2], temp[3]);
+                axDVM_IPCam3.MonitorConnect(temp[0], unchecked((short)Convert.ToUInt16(temp[1])), temp[2], temp[3]);
                 gbCam3.Text = temp[4].Equals(string.Empty) ? "Cam3" : temp[4];
             }
             else
@@ -437,7 +437,7 @@ namespace IPCamViewer
             if (CamInfo.GetCamInfo(3) != null)
             {
                 string[] temp = CamInfo.GetCamInfo(3);
-                axDVM_IPCam4.MonitorConnect(temp[0], Convert.ToInt16(temp[1]), temp[2], temp[3]);
+                axDVM_IPCam4.MonitorConnect(temp[0], unchecked((short)Convert.ToUInt16(temp[1])), temp[2], temp[3]);
                 gbCam4.Text = temp[4].Equals(string.Empty) ? "Cam4" : temp[4];
             }
             else
@@ -884,7 +884,7 @@ namespace IPCamViewer
             IscamPlayed1 = false;
             label1.Visible = true;
             string[] temp= CamInfo.GetCamInfo(0);
-            axDVM_IPCam1.MonitorConnect(temp[0], Convert.ToInt16(temp[1]), temp[2], temp[3]);
+            axDVM_IPCam1.MonitorConnect(temp[0], unchecked((short)Convert.ToUInt16(temp[1])), temp[2], temp[3]);
         }
 
         private void axDVM_IPCam2_OnMonitorDisconnected(object sender, AxPridaTro._DDVM_IPCam2Events_OnMonitorDisconnectedEvent e)
@@ -892,7 +892,7 @@ namespace IPCamViewer
             IscamPlayed2 = false;
             label2.Visible = true;
             string[] temp = CamInfo.GetCamInfo(1);
-            axDVM_IPCam2.MonitorConnect(temp[0], Convert.ToInt16(temp[1]), temp[2], temp[3]);
+            axDVM_IPCam2.MonitorConnect(temp[0], unchecked((short)Convert.ToUInt16(temp[1])), temp[2], temp[3]);
         }
 
         private void axDVM_IPCam3_OnMonitorDisconnected(object sender, AxPridaTro._DDVM_IPCam2Events_OnMonitorDisconnectedEvent e)
@@ -900,7 +900,7 @@ namespace IPCamViewer
             IscamPlayed3 = false;
             label3.Visible = true;
             string[] temp = CamInfo.GetCamInfo(2);
-            axDVM_IPCam3.MonitorConnect(temp[0], Convert.ToInt16(temp[1]), temp[2], temp[3]);
+            axDVM_IPCam3.MonitorConnect(temp[0], unchecked((short)Convert.ToUInt16(temp[1])), temp[2], temp[3]);
         }
 
         private void axDVM_IPCam4_OnMonitorDisconnected(object sender, AxPridaTro._DDVM_IPCam2Events_OnMonitorDisconnectedEvent e)
@@ -908,7 +908,7 @@ namespace IPCamViewer
             IscamPlayed4 = false;
             label4.Visible = true;
             string[] temp = CamInfo.GetCamInfo(3);
-            axDVM_IPCam4.MonitorConnect(temp[0], Convert.ToInt16(temp[1]), temp[2], temp[3]);
+            axDVM_IPCam4.MonitorConnect(temp[0], unchecked((short)Convert.ToUInt16(temp[1])), temp[2], temp[3]);
         }
 
         /// <summary>

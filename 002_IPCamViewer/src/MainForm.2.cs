@@ -126,7 +126,7 @@ namespace IPCamViewer
 
         private void button5_Click(object sender, EventArgs e) //원스텝
         {
-            string[] selectedCam = CamInfo.GetCamInfo(fourView1.SelectedViewIndex);
+            string[] selectedCam = SelectedCamInfo;
             Util.CallURL(String.Format("http://{0}:{1}/decoder_control.cgi?command=21&onestep=1&user={2}&pwd={3}", selectedCam[0], selectedCam[1], selectedCam[2], selectedCam[3]));
         }
 

@@ -303,9 +303,7 @@ namespace IPCamViewer
         /// </summary>
         private void SetMisc()
         {
-            // The "?/" before led_mode is part of the string as sent; the camera receives
-            // "/led_mode" as the first key.
-            string strSend = "http://{0}:{1}/set_misc.cgi?/led_mode={4}&ptz_patrol_rate={5}&ptz_patrol_up_rate={6}&ptz_patrol_down_rate={7}&ptz_patrol_left_rate={8}&ptz_patrol_right_rate={9}&user={2}&pwd={3}";
+            string strSend = "http://{0}:{1}/set_misc.cgi?led_mode={4}&ptz_patrol_rate={5}&ptz_patrol_up_rate={6}&ptz_patrol_down_rate={7}&ptz_patrol_left_rate={8}&ptz_patrol_right_rate={9}&user={2}&pwd={3}";
             string result = Util.CallURL(string.Format(strSend, SelectedCamInfo[0], SelectedCamInfo[1],
                 SelectedCamInfo[2], SelectedCamInfo[3], CamInfo.htStatus["led_mode"].ToString(),
                 Convert.ToInt16(lbSpeed.Text) * 2, Convert.ToInt16(lbUp.Text) * 2, Convert.ToInt16(lbDown.Text) * 2,
@@ -581,13 +579,13 @@ namespace IPCamViewer
         #region < numBright_ValueChanged >
 
         /// <summary>
-        /// Compares the slider with the stored brightness without scaling, but sends double the
-        /// slider value. A slider at 50 sends 100 but is compared against the stored value as it
-        /// is. Throws if no status has been read yet.
+        /// The slider holds half the camera's brightness: it is compared with the stored value
+        /// halved, and double the slider value is sent. A slider at 50 sends 100. Throws if no
+        /// status has been read yet.
         /// </summary>
         private void numBright_ValueChanged(object sender, EventArgs e)
         {
-            if (!barBright.Value.ToString().Equals(CamInfo.htStatus["brightness"].ToString()))
+            if (!barBright.Value.Equals(Convert.ToInt32(CamInfo.htStatus["brightness"].ToString()) / 2))
             {
                 SetCameraControl(1, barBright.Value * 2);
             }
@@ -887,7 +885,7 @@ namespace IPCamViewer
             {
                 rbFour.Checked = true;
             }
-            else if (_viewMode.Equals(1) & !rbFour.Checked)
+            else if (_viewMode.Equals(1) & !rbNine.Checked)
             {
                 rbNine.Checked = true;
             }

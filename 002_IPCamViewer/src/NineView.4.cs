@@ -15,10 +15,10 @@ namespace IPCamViewer
             if (CamInfo.GetCamInfo(0) != null)
             {
                 string[] caminfo = CamInfo.GetCamInfo(0);
-                // Fields 0 to 3 go to MonitorConnect in order, with field 1 converted to a 16-bit
-                // integer; a non-numeric value throws FormatException and a value above 32767
-                // throws OverflowException, stopping the remaining cameras from being started.
-                axDVM_IPCam1.MonitorConnect(caminfo[0], Convert.ToInt16(caminfo[1]), caminfo[2], caminfo[3]);
+                // Fields 0 to 3 go to MonitorConnect in order, with field 1, the port from 0 to
+                // 65535, passed as the control's 16-bit value; a non-numeric value throws
+                // FormatException, stopping the remaining cameras from being started.
+                axDVM_IPCam1.MonitorConnect(caminfo[0], unchecked((short)Convert.ToUInt16(caminfo[1])), caminfo[2], caminfo[3]);
                 // Field 4 is the display name; an empty name falls back to "CamN". This caption
                 // also names the snapshot and recording folders, so changing it sends new files to
                 // a different folder.
@@ -34,7 +34,7 @@ namespace IPCamViewer
             if (CamInfo.GetCamInfo(1) != null)
             {
                 string[] caminfo = CamInfo.GetCamInfo(1);
-                axDVM_IPCam2.MonitorConnect(caminfo[0], Convert.ToInt16(caminfo[1]), caminfo[2], caminfo[3]);
+                axDVM_IPCam2.MonitorConnect(caminfo[0], unchecked((short)Convert.ToUInt16(caminfo[1])), caminfo[2], caminfo[3]);
                 gbCam2.Text = caminfo[4].Equals(string.Empty) ? "Cam2" : caminfo[4];
             }
             else
@@ -45,7 +45,7 @@ namespace IPCamViewer
             if (CamInfo.GetCamInfo(2) != null)
             {
                 string[] caminfo = CamInfo.GetCamInfo(2);
-                axDVM_IPCam3.MonitorConnect(caminfo[0], Convert.ToInt16(caminfo[1]), caminfo[2], caminfo[3]);
+                axDVM_IPCam3.MonitorConnect(caminfo[0], unchecked((short)Convert.ToUInt16(caminfo[1])), caminfo[2], caminfo[3]);
                 gbCam3.Text = caminfo[4].Equals(string.Empty) ? "Cam3" : caminfo[4];
             }
             else
@@ -57,7 +57,7 @@ namespace IPCamViewer
             if (CamInfo.GetCamInfo(3) != null)
             {
                 string[] caminfo = CamInfo.GetCamInfo(3);
-                axDVM_IPCam4.MonitorConnect(caminfo[0], Convert.ToInt16(caminfo[1]), caminfo[2], caminfo[3]);
+                axDVM_IPCam4.MonitorConnect(caminfo[0], unchecked((short)Convert.ToUInt16(caminfo[1])), caminfo[2], caminfo[3]);
                 gbCam4.Text = caminfo[4].Equals(string.Empty) ? "Cam4" : caminfo[4];
             }
             else
@@ -68,7 +68,7 @@ namespace IPCamViewer
             if (CamInfo.GetCamInfo(4) != null)
             {
                 string[] caminfo = CamInfo.GetCamInfo(4);
-                axDVM_IPCam5.MonitorConnect(caminfo[0], Convert.ToInt16(caminfo[1]), caminfo[2], caminfo[3]);
+                axDVM_IPCam5.MonitorConnect(caminfo[0], unchecked((short)Convert.ToUInt16(caminfo[1])), caminfo[2], caminfo[3]);
                 gbCam5.Text = caminfo[4].Equals(string.Empty) ? "Cam5" : caminfo[4];
             }
             else
@@ -79,7 +79,7 @@ namespace IPCamViewer
             if (CamInfo.GetCamInfo(5) != null)
             {
                 string[] caminfo = CamInfo.GetCamInfo(5);
-                axDVM_IPCam6.MonitorConnect(caminfo[0], Convert.ToInt16(caminfo[1]), caminfo[2], caminfo[3]);
+                axDVM_IPCam6.MonitorConnect(caminfo[0], unchecked((short)Convert.ToUInt16(caminfo[1])), caminfo[2], caminfo[3]);
                 gbCam6.Text = caminfo[4].Equals(string.Empty) ? "Cam6" : caminfo[4];
             }
             else
@@ -90,7 +90,7 @@ namespace IPCamViewer
             if (CamInfo.GetCamInfo(6) != null)
             {
                 string[] caminfo = CamInfo.GetCamInfo(6);
-                axDVM_IPCam7.MonitorConnect(caminfo[0], Convert.ToInt16(caminfo[1]), caminfo[2], caminfo[3]);
+                axDVM_IPCam7.MonitorConnect(caminfo[0], unchecked((short)Convert.ToUInt16(caminfo[1])), caminfo[2], caminfo[3]);
                 gbCam7.Text = caminfo[4].Equals(string.Empty) ? "Cam7" : caminfo[4];
             }
             else
@@ -101,7 +101,7 @@ namespace IPCamViewer
             if (CamInfo.GetCamInfo(7) != null)
             {
                 string[] caminfo = CamInfo.GetCamInfo(7);
-                axDVM_IPCam8.MonitorConnect(caminfo[0], Convert.ToInt16(caminfo[1]), caminfo[2], caminfo[3]);
+                axDVM_IPCam8.MonitorConnect(caminfo[0], unchecked((short)Convert.ToUInt16(caminfo[1])), caminfo[2], caminfo[3]);
                 gbCam8.Text = caminfo[4].Equals(string.Empty) ? "Cam8" : caminfo[4];
             }
             else
@@ -112,7 +112,7 @@ namespace IPCamViewer
             if (CamInfo.GetCamInfo(8) != null)
             {
                 string[] caminfo = CamInfo.GetCamInfo(8);
-                axDVM_IPCam9.MonitorConnect(caminfo[0], Convert.ToInt16(caminfo[1]), caminfo[2], caminfo[3]);
+                axDVM_IPCam9.MonitorConnect(caminfo[0], unchecked((short)Convert.ToUInt16(caminfo[1])), caminfo[2], caminfo[3]);
                 gbCam9.Text = caminfo[4].Equals(string.Empty) ? "Cam9" : caminfo[4];
             }
             else

@@ -618,12 +618,11 @@ namespace IPCamViewer
             IscamPlayed1 = false;
             label1.Visible = true;
 
-            // GetCamInfo returns at least four strings. Index 1 is converted with Convert.ToInt16,
-            // so it must be a whole number from -32768 to 32767. Text that is not a number throws
-            // FormatException, and a larger value such as 65535 throws OverflowException, in which
-            // case no reconnect is made.
+            // GetCamInfo returns at least four strings. Index 1 is the port, a whole number from 0
+            // to 65535 passed as the control's 16-bit value. Text that is not a number throws
+            // FormatException, in which case no reconnect is made.
             string[] Filter = CamInfo.GetCamInfo(0);
-            axDVM_IPCam1.MonitorConnect(Filter[0], Convert.ToInt16(Filter[1]), Filter[2], Filter[3]);
+            axDVM_IPCam1.MonitorConnect(Filter[0], unchecked((short)Convert.ToUInt16(Filter[1])), Filter[2], Filter[3]);
         }
 
         /// <summary>
@@ -636,7 +635,7 @@ namespace IPCamViewer
             label2.Visible = true;
 
             string[] Filter = CamInfo.GetCamInfo(1);
-            axDVM_IPCam2.MonitorConnect(Filter[0], Convert.ToInt16(Filter[1]), Filter[2], Filter[3]);
+            axDVM_IPCam2.MonitorConnect(Filter[0], unchecked((short)Convert.ToUInt16(Filter[1])), Filter[2], Filter[3]);
         }
 
         /// <summary>
@@ -648,7 +647,7 @@ namespace IPCamViewer
             label3.Visible = true;
 
             string[] Filter = CamInfo.GetCamInfo(2);
-            axDVM_IPCam3.MonitorConnect(Filter[0], Convert.ToInt16(Filter[1]), Filter[2], Filter[3]);
+            axDVM_IPCam3.MonitorConnect(Filter[0], unchecked((short)Convert.ToUInt16(Filter[1])), Filter[2], Filter[3]);
         }
 
         /// <summary>
@@ -660,7 +659,7 @@ namespace IPCamViewer
             label4.Visible = true;
 
             string[] Filter = CamInfo.GetCamInfo(3);
-            axDVM_IPCam4.MonitorConnect(Filter[0], Convert.ToInt16(Filter[1]), Filter[2], Filter[3]);
+            axDVM_IPCam4.MonitorConnect(Filter[0], unchecked((short)Convert.ToUInt16(Filter[1])), Filter[2], Filter[3]);
         }
 
         /// <summary>
@@ -672,7 +671,7 @@ namespace IPCamViewer
             label5.Visible = true;
 
             string[] Filter = CamInfo.GetCamInfo(4);
-            axDVM_IPCam5.MonitorConnect(Filter[0], Convert.ToInt16(Filter[1]), Filter[2], Filter[3]);
+            axDVM_IPCam5.MonitorConnect(Filter[0], unchecked((short)Convert.ToUInt16(Filter[1])), Filter[2], Filter[3]);
         }
 
         /// <summary>
@@ -684,7 +683,7 @@ namespace IPCamViewer
             label6.Visible = true;
 
             string[] Filter = CamInfo.GetCamInfo(5);
-            axDVM_IPCam6.MonitorConnect(Filter[0], Convert.ToInt16(Filter[1]), Filter[2], Filter[3]);
+            axDVM_IPCam6.MonitorConnect(Filter[0], unchecked((short)Convert.ToUInt16(Filter[1])), Filter[2], Filter[3]);
         }
 
         /// <summary>
@@ -696,7 +695,7 @@ namespace IPCamViewer
             label7.Visible = true;
 
             string[] Filter = CamInfo.GetCamInfo(6);
-            axDVM_IPCam7.MonitorConnect(Filter[0], Convert.ToInt16(Filter[1]), Filter[2], Filter[3]);
+            axDVM_IPCam7.MonitorConnect(Filter[0], unchecked((short)Convert.ToUInt16(Filter[1])), Filter[2], Filter[3]);
         }
 
         /// <summary>
@@ -708,7 +707,7 @@ namespace IPCamViewer
             label8.Visible = true;
 
             string[] Filter = CamInfo.GetCamInfo(7);
-            axDVM_IPCam8.MonitorConnect(Filter[0], Convert.ToInt16(Filter[1]), Filter[2], Filter[3]);
+            axDVM_IPCam8.MonitorConnect(Filter[0], unchecked((short)Convert.ToUInt16(Filter[1])), Filter[2], Filter[3]);
         }
 
         /// <summary>
@@ -720,7 +719,7 @@ namespace IPCamViewer
             label9.Visible = true;
 
             string[] Filter = CamInfo.GetCamInfo(8);
-            axDVM_IPCam9.MonitorConnect(Filter[0], Convert.ToInt16(Filter[1]), Filter[2], Filter[3]);
+            axDVM_IPCam9.MonitorConnect(Filter[0], unchecked((short)Convert.ToUInt16(Filter[1])), Filter[2], Filter[3]);
         }
         #endregion
 

@@ -22,11 +22,17 @@ namespace IPCamViewer
         /// <param name="disposing">관리되는 리소스를 삭제해야 하면 true이고, 그렇지 않으면 false입니다.</param>
         protected override void Dispose(bool disposing)
         {
-            // Only the designer container is released here, so anything disposed through it must
-            // have been added to components; fields created below are not covered by this call.
+            // The designer container is released here; the message filter is removed and the two
+            // fonts created below are released too.
             if (disposing && components != null)
             {
                 components.Dispose();
+            }
+            if (disposing)
+            {
+                Application.RemoveMessageFilter(this);
+                fontregular.Dispose();
+                fontbold.Dispose();
             }
             // The base call must run on both paths so the control's window handle and child
             // controls are released even when components is null.

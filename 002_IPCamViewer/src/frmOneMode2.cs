@@ -30,7 +30,7 @@ namespace IPCamViewer
             this.FormBorderStyle = FormBorderStyle.None;
             this.WindowState = FormWindowState.Maximized;
             string[] camerainfo = CamInfo.GetCamInfo(_selectedIndex);
-            this.axDVM_IPCam21.MonitorConnect(camerainfo[0], Convert.ToInt16(camerainfo[1]), camerainfo[2], camerainfo[3]);
+            this.axDVM_IPCam21.MonitorConnect(camerainfo[0], unchecked((short)Convert.ToUInt16(camerainfo[1])), camerainfo[2], camerainfo[3]);
         }
         private void frmOneMode_FormClosing(object sender, FormClosingEventArgs e)
         {
@@ -40,31 +40,31 @@ namespace IPCamViewer
 
         private void SetTooltip()
         {
-            ToolTip toolTip1 = new ToolTip();
+            ToolTip toolTip1 = new ToolTip(this.components);
             toolTip1.SetToolTip(
             this.btnSizeChange, "현재화면을 최대화 또는 취소합니다.");
             toolTip1.InitialDelay = 500;
             toolTip1.ToolTipTitle = "화면 확대/축소";
 
-            ToolTip toolTip2 = new ToolTip();
+            ToolTip toolTip2 = new ToolTip(this.components);
             toolTip2.SetToolTip(
             this.btnClose, "현재화면을 닫은 후 초기화면으로 복귀합니다.");
             toolTip2.InitialDelay = 500;
             toolTip2.ToolTipTitle = "닫기";
 
-            ToolTip toolTip3 = new ToolTip();
+            ToolTip toolTip3 = new ToolTip(this.components);
             toolTip3.SetToolTip(
             this.rbsol1, "최저단계의 화질로 설정합니다.");
             toolTip3.InitialDelay = 500;
             toolTip3.ToolTipTitle = "최저 해상도";
 
-            ToolTip toolTip4 = new ToolTip();
+            ToolTip toolTip4 = new ToolTip(this.components);
             toolTip4.SetToolTip(
             this.rbsol2,"중간단계의 화질로 설정합니다.");
             toolTip4.InitialDelay = 500;
             toolTip4.ToolTipTitle = "중간 해상도";
 
-            ToolTip toolTip5 = new ToolTip();
+            ToolTip toolTip5 = new ToolTip(this.components);
             toolTip5.SetToolTip(
             this.rbsol3, "최상단계의 화질로 설정합니다.");
             toolTip5.InitialDelay = 500;
@@ -245,7 +245,7 @@ namespace IPCamViewer
         public void ChangeSource(string ViewName, int SelectedIndex)
         {
             string[] camerainfo = CamInfo.GetCamInfo(SelectedIndex);
-            this.axDVM_IPCam21.MonitorConnect(camerainfo[0], Convert.ToInt16(camerainfo[1]), camerainfo[2], camerainfo[3]);
+            this.axDVM_IPCam21.MonitorConnect(camerainfo[0], unchecked((short)Convert.ToUInt16(camerainfo[1])), camerainfo[2], camerainfo[3]);
             this.Text = label1.Text = ViewName;
             _selectedIndex = SelectedIndex;
         }

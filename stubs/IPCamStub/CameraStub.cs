@@ -63,7 +63,7 @@ namespace IPCamStub
             { "set_datetime.cgi", new Dictionary<string, string> {
                 { "tz", "tz" }, { "ntp_enable", "ntp_enable" }, { "ntp_svr", "ntp_svr" } } },
             { "set_misc.cgi", new Dictionary<string, string> {
-                { "led_mode", "led_mode" }, { "/led_mode", "led_mode" },
+                { "led_mode", "led_mode" },
                 { "ptz_patrol_rate", "ptz_patrol_rate" }, { "ptz_patrol_up_rate", "ptz_patrol_up_rate" },
                 { "ptz_patrol_down_rate", "ptz_patrol_down_rate" }, { "ptz_patrol_left_rate", "ptz_patrol_left_rate" },
                 { "ptz_patrol_right_rate", "ptz_patrol_right_rate" } } },

@@ -28,7 +28,7 @@ namespace PridaTro
         // Bumped each time the camera is forgotten, so results of older connects are dropped.
         private int generation;
         private string host;
-        private short port;
+        private ushort port;    // the 16-bit value the views pass, read as 0 to 65535
         private string login;    // "?user=...&pwd=..."
         private bool connected;
         private Timer frames;
@@ -64,12 +64,12 @@ namespace PridaTro
                 Forget();
                 gen = generation;
                 host = Host;
-                port = Port;
+                port = (ushort)Port;
                 this.login = login;
             }
             ThreadPool.QueueUserWorkItem(delegate
             {
-                string answer = Answer(Host, Port, "/check_user.cgi" + login);
+                string answer = Answer(Host, (ushort)Port, "/check_user.cgi" + login);
                 if (answer == null)
                 {
                     // A camera that can't be reached is reported as a dropped connection a second
@@ -174,7 +174,7 @@ namespace PridaTro
         private void Frame(Timer timer)
         {
             string host, login;
-            short port;
+            ushort port;
             lock (sync)
             {
                 if (frames != timer) return;
@@ -269,7 +269,7 @@ namespace PridaTro
         /// Mono's HttpWebRequest (and any async connect) waits on pool threads and stalls for
         /// seconds, or times out, when many tiles ask at once.
         /// </summary>
-        private static string Answer(string host, short port, string path)
+        private static string Answer(string host, ushort port, string path)
         {
             try
             {

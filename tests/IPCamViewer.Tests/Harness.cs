@@ -189,12 +189,12 @@ namespace IPCamViewer.Tests
 
         static readonly Random random = new Random();
 
-        /// <summary>The viewer keeps ports as short, so the port is a free one below 32768.</summary>
-        public Camera()
+        /// <summary>A free port from the given one up.</summary>
+        public Camera(int from = 20000)
         {
             while (true)
             {
-                Port = random.Next(20000, 32000);
+                Port = random.Next(from, from + 12000);
                 try
                 {
                     Stub = new CameraStub(Port);

@@ -11,10 +11,11 @@ namespace IPCamViewer.Tests
         public void J1_MainFormStartsAndEveryConfiguredCameraPlays()
         {
             using (Camera a = new Camera())
-            using (Camera b = new Camera())
+            using (Camera b = new Camera(40000))
             {
                 Run(() =>
                 {
+                    // Camera 2's port is above 32767.
                     MainForm main = StartMain("9", a, b);
                     NineView nine = Get<NineView>(main, "nineView1");
                     Assert.True(nine.Visible);
@@ -55,6 +56,11 @@ namespace IPCamViewer.Tests
                     int polls = a.Calls("get_status.cgi");
                     Pump(() => false, 2500);
                     Assert.Equal(polls, a.Calls("get_status.cgi"));
+
+                    // The closed window's views no longer see the double-clicks of other windows.
+                    Form other = Show(new Form());
+                    Mouse(At(other, 40, 40) + "click --repeat 2 --delay 80 1");
+                    Pump(() => false, 500);
                 });
             }
         }
