@@ -23,11 +23,6 @@ namespace IPCamViewer.Tests
     {
         static readonly BlockingCollection<Action> work = new BlockingCollection<Action>();
         static readonly List<Form> opened = new List<Form>();
-        /// <summary>
-        /// FourView and NineView register a message filter for the life of the program, which runs
-        /// one MainForm; the tests run many, so theirs are taken out after each test.
-        /// </summary>
-        static readonly List<IMessageFilter> views = new List<IMessageFilter>();
         static System.Windows.Forms.Timer modalTimer;
 
         /// <summary>Captions and texts ("caption|text") of the message boxes closed so far.</summary>
@@ -71,19 +66,12 @@ namespace IPCamViewer.Tests
                 {
                     foreach (Form f in opened) { try { f.Close(); f.Dispose(); } catch { } }
                     opened.Clear();
-                    foreach (IMessageFilter view in views) Application.RemoveMessageFilter(view);
-                    views.Clear();
                     Pump(() => false, 300);
                     done.Set();
                 }
             });
             if (!done.WaitOne(180000)) throw new TimeoutException("test body did not finish");
             if (error != null) throw new Exception(error.Message, error);
-        }
-
-        static IEnumerable<IMessageFilter> Views(Control c)
-        {
-            return c.Controls.Cast<Control>().SelectMany(Views).Concat(c is IMessageFilter ? new[] { (IMessageFilter)c } : new IMessageFilter[0]);
         }
 
         static void CloseModals()
@@ -120,7 +108,6 @@ namespace IPCamViewer.Tests
         public static T Show<T>(T form) where T : Form
         {
             opened.Add(form);
-            views.AddRange(Views(form));
             form.Show();
             return form;
         }
