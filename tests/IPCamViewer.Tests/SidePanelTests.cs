@@ -6,7 +6,7 @@ using static IPCamViewer.Tests.Ui;
 
 namespace IPCamViewer.Tests
 {
-    /// <summary>The side panel's jobs (J12–J23) and the issue 7 slips, through MainForm against the camera stand-in.</summary>
+    /// <summary>The side panel, through MainForm against the camera stand-in.</summary>
     public class SidePanelTests
     {
         /// <summary>
@@ -63,7 +63,7 @@ namespace IPCamViewer.Tests
         }
 
         [Fact]
-        public void J12_SidePanelFillsEveryGroupFromTheCamera()
+        public void SidePanelFillsEveryGroupFromTheCamera()
         {
             WithPanel((main, a) =>
             {
@@ -80,7 +80,7 @@ namespace IPCamViewer.Tests
         }
 
         [Fact]
-        public void J12_UnreadableCameraShowsErrorAndDisablesTabs()
+        public void UnreadableCameraShowsErrorAndDisablesTabs()
         {
             using (Camera a = new Camera())
             {
@@ -96,7 +96,7 @@ namespace IPCamViewer.Tests
         }
 
         [Fact]
-        public void J13_PadClickHoldAndArrowKeyPanTheCamera()
+        public void PadClickHoldAndArrowKeyPanTheCamera()
         {
             WithPanel((main, a) =>
             {
@@ -112,7 +112,7 @@ namespace IPCamViewer.Tests
         }
 
         [Fact]
-        public void J14_PatrolButtonsSendTheirCommands()
+        public void PatrolButtonsSendTheirCommands()
         {
             WithPanel((main, a) =>
             {
@@ -124,7 +124,7 @@ namespace IPCamViewer.Tests
         }
 
         [Fact]
-        public void J15_SpeedPopupTogglesAndChangedSpeedsReachTheCamera()
+        public void SpeedPopupTogglesAndChangedSpeedsReachTheCamera()
         {
             WithPanel((main, a) =>
             {
@@ -145,7 +145,7 @@ namespace IPCamViewer.Tests
         }
 
         [Fact]
-        public void J16_ImageControlsChangeTheCameraParams()
+        public void ImageControlsChangeTheCameraParams()
         {
             WithPanel((main, a) =>
             {
@@ -187,7 +187,7 @@ namespace IPCamViewer.Tests
         }
 
         [Fact]
-        public void J17_NetworkAppliesReachTheCamera()
+        public void NetworkAppliesReachTheCamera()
         {
             WithPanel((main, a) =>
             {
@@ -202,7 +202,7 @@ namespace IPCamViewer.Tests
                     new[] { a["ip"], a["mask"], a["gateway"], a["dns"], a["port"] });
                 Assert.Equal("확인|적용완료!", Boxes.Last());
 
-                // Issue 7 slip 4: the ADSL apply follows checkADSL, with DHCP off.
+                // The ADSL apply follows checkADSL, with DHCP off.
                 Get<CheckBox>(main, "checkADSL").Checked = true;
                 Get<TextBox>(main, "tbADSLID").Text = "adsluser";
                 Get<TextBox>(main, "tbADSLPW").Text = "adslpw";
@@ -222,7 +222,7 @@ namespace IPCamViewer.Tests
         }
 
         [Fact]
-        public void J18_AlarmSettingsReachTheCameraAndReadBack()
+        public void AlarmSettingsReachTheCameraAndReadBack()
         {
             WithPanel((main, a) =>
             {
@@ -236,7 +236,7 @@ namespace IPCamViewer.Tests
                 Assert.True(nine.Checked);
                 Assert.Equal("1", a["alarm_iolinkage"]);
 
-                // Issue 7 slip 5: the armed box is sent as input_armed, so it reads back after a refresh.
+                // The armed box is sent as input_armed, so it reads back after a refresh.
                 Get<CheckBox>(main, "checkArmed").Checked = true;
                 Assert.Equal("1", a["alarm_input_armed"]);
                 Click(Get<Control>(main, "btnHidden"));
@@ -247,7 +247,7 @@ namespace IPCamViewer.Tests
         }
 
         [Fact]
-        public void J19_MailDialogSendsTheMailServer()
+        public void MailDialogSendsTheMailServer()
         {
             WithPanel((main, a) =>
             {
@@ -267,7 +267,7 @@ namespace IPCamViewer.Tests
         }
 
         [Fact]
-        public void Issue7_NineViewTile2ResolutionAndMailGoToCamera2()
+        public void NineViewTile2ResolutionAndMailGoToCamera2()
         {
             using (Camera a = new Camera())
             using (Camera b = new Camera())
@@ -300,7 +300,7 @@ namespace IPCamViewer.Tests
         }
 
         [Fact]
-        public void J20_FtpSettingsReachTheCamera()
+        public void FtpSettingsReachTheCamera()
         {
             WithPanel((main, a) =>
             {
@@ -320,7 +320,7 @@ namespace IPCamViewer.Tests
         }
 
         [Fact]
-        public void J21_TimeIsSentAndDeviceInfoShown()
+        public void TimeIsSentAndDeviceInfoShown()
         {
             WithPanel((main, a) =>
             {
@@ -336,7 +336,7 @@ namespace IPCamViewer.Tests
         }
 
         [Fact]
-        public void J22_LogViewShowsTheCameraLog()
+        public void LogViewShowsTheCameraLog()
         {
             WithPanel((main, a) =>
             {
@@ -349,7 +349,7 @@ namespace IPCamViewer.Tests
         }
 
         [Fact]
-        public void J23_RestoreAndRebootOnlyWhenConfirmed()
+        public void RestoreAndRebootOnlyWhenConfirmed()
         {
             WithPanel((main, a) =>
             {

@@ -8,7 +8,7 @@ namespace IPCamViewer.Tests
     public class StartTests
     {
         [Fact]
-        public void J1_MainFormStartsAndEveryConfiguredCameraPlays()
+        public void MainFormStartsAndEveryConfiguredCameraPlays()
         {
             using (Camera a = new Camera())
             using (Camera b = new Camera(40000))
@@ -30,7 +30,7 @@ namespace IPCamViewer.Tests
         }
 
         [Fact]
-        public void J24_TitleBarMovesTheWindow_CloseAsksThenStopsTheVideo()
+        public void TitleBarMovesTheWindow_CloseAsksThenStopsTheVideo()
         {
             using (Camera a = new Camera())
             {

@@ -9,7 +9,7 @@ using static IPCamViewer.Tests.Ui;
 
 namespace IPCamViewer.Tests
 {
-    /// <summary>The jobs of one tile (J2–J11) and the connect error paths, each through MainForm.</summary>
+    /// <summary>What one tile does, and the connect error paths, each through MainForm.</summary>
     public class TileTests
     {
         static bool Played(Control view, int n) { return Get<bool>(view, "_iscamplayed" + n); }
@@ -28,7 +28,7 @@ namespace IPCamViewer.Tests
         }
 
         [Fact]
-        public void J2_ConfigDialogSavesCameraAndRestartsVideo()
+        public void ConfigDialogSavesCameraAndRestartsVideo()
         {
             using (Camera a = new Camera())
             using (Camera b = new Camera())
@@ -62,7 +62,7 @@ namespace IPCamViewer.Tests
         }
 
         [Fact]
-        public void J3_LayoutRadiosSwitchGridAndSaveMode()
+        public void LayoutRadiosSwitchGridAndSaveMode()
         {
             using (Camera a = new Camera())
             {
@@ -94,7 +94,7 @@ namespace IPCamViewer.Tests
         }
 
         [Fact]
-        public void J4_PlayButtonTogglesInFourViewAndOnlyStartsInNineView()
+        public void PlayButtonTogglesInFourViewAndOnlyStartsInNineView()
         {
             using (Camera a = new Camera())
             {
@@ -119,7 +119,7 @@ namespace IPCamViewer.Tests
         }
 
         [Fact]
-        public void J5_SoundAndTalkButtonsFollowTheEvents()
+        public void SoundAndTalkButtonsFollowTheEvents()
         {
             using (Camera a = new Camera())
             {
@@ -138,7 +138,7 @@ namespace IPCamViewer.Tests
         }
 
         [Fact]
-        public void J6_CaptureWritesJpegUnderTileFolder()
+        public void CaptureWritesJpegUnderTileFolder()
         {
             using (Camera a = new Camera())
             {
@@ -156,7 +156,7 @@ namespace IPCamViewer.Tests
         }
 
         [Fact]
-        public void J7_RecordButtonRecordsUntilClickedAgain()
+        public void RecordButtonRecordsUntilClickedAgain()
         {
             using (Camera a = new Camera())
             {
@@ -182,7 +182,7 @@ namespace IPCamViewer.Tests
         }
 
         [Fact]
-        public void J8_ClickOnTileSelectsItAndLoadsItsSettings()
+        public void ClickOnTileSelectsItAndLoadsItsSettings()
         {
             using (Camera a = new Camera())
             using (Camera b = new Camera())
@@ -209,7 +209,7 @@ namespace IPCamViewer.Tests
         }
 
         [Fact]
-        public void J9_DoubleClickOpensSingleCameraWindow()
+        public void DoubleClickOpensSingleCameraWindow()
         {
             using (Camera a = new Camera())
             {
@@ -264,7 +264,7 @@ namespace IPCamViewer.Tests
         }
 
         [Fact]
-        public void J10_AlarmTakesSnapshotAndStartsTimedRecording()
+        public void AlarmTakesSnapshotAndStartsTimedRecording()
         {
             using (Camera a = new Camera())
             {
@@ -286,7 +286,7 @@ namespace IPCamViewer.Tests
         }
 
         [Fact]
-        public void J11_DroppedCameraReconnectsToItsOwnSlotInNineView()
+        public void DroppedCameraReconnectsToItsOwnSlotInNineView()
         {
             using (Camera a = new Camera())
             using (Camera b = new Camera())
