@@ -396,11 +396,11 @@ namespace IPCamViewer
         {
             if (CamInfo.GetCamInfo(0) != null)
             {
-                string[] temp = CamInfo.GetCamInfo(0);
-                axDVM_IPCam1.MonitorConnect(temp[0], unchecked((short)Convert.ToUInt16(temp[1])), temp[2], temp[3]);
+                string[] caminfo = CamInfo.GetCamInfo(0);
+                axDVM_IPCam1.MonitorConnect(caminfo[0], unchecked((short)Convert.ToUInt16(caminfo[1])), caminfo[2], caminfo[3]);
                 // An empty stored name falls back to "CamN". The title also serves as the folder
                 // name for captures and recordings.
-                gbCam1.Text = temp[4].Equals(string.Empty) ? "Cam1" : temp[4];
+                gbCam1.Text = caminfo[4].Equals(string.Empty) ? "Cam1" : caminfo[4];
             }
             else
             {
@@ -412,9 +412,9 @@ namespace IPCamViewer
 
             if (CamInfo.GetCamInfo(1) != null)
             {
-                string[] temp = CamInfo.GetCamInfo(1);
-                axDVM_IPCam2.MonitorConnect(temp[0], unchecked((short)Convert.ToUInt16(temp[1])), temp[2], temp[3]);
-                gbCam2.Text = temp[4].Equals(string.Empty) ? "Cam2" : temp[4];
+                string[] caminfo = CamInfo.GetCamInfo(1);
+                axDVM_IPCam2.MonitorConnect(caminfo[0], unchecked((short)Convert.ToUInt16(caminfo[1])), caminfo[2], caminfo[3]);
+                gbCam2.Text = caminfo[4].Equals(string.Empty) ? "Cam2" : caminfo[4];
             }
             else
             {
@@ -424,9 +424,9 @@ namespace IPCamViewer
 
             if (CamInfo.GetCamInfo(2) != null)
             {
-                string[] temp = CamInfo.GetCamInfo(2);
-                axDVM_IPCam3.MonitorConnect(temp[0], unchecked((short)Convert.ToUInt16(temp[1])), temp[2], temp[3]);
-                gbCam3.Text = temp[4].Equals(string.Empty) ? "Cam3" : temp[4];
+                string[] caminfo = CamInfo.GetCamInfo(2);
+                axDVM_IPCam3.MonitorConnect(caminfo[0], unchecked((short)Convert.ToUInt16(caminfo[1])), caminfo[2], caminfo[3]);
+                gbCam3.Text = caminfo[4].Equals(string.Empty) ? "Cam3" : caminfo[4];
             }
             else
             {
@@ -436,9 +436,9 @@ namespace IPCamViewer
 
             if (CamInfo.GetCamInfo(3) != null)
             {
-                string[] temp = CamInfo.GetCamInfo(3);
-                axDVM_IPCam4.MonitorConnect(temp[0], unchecked((short)Convert.ToUInt16(temp[1])), temp[2], temp[3]);
-                gbCam4.Text = temp[4].Equals(string.Empty) ? "Cam4" : temp[4];
+                string[] caminfo = CamInfo.GetCamInfo(3);
+                axDVM_IPCam4.MonitorConnect(caminfo[0], unchecked((short)Convert.ToUInt16(caminfo[1])), caminfo[2], caminfo[3]);
+                gbCam4.Text = caminfo[4].Equals(string.Empty) ? "Cam4" : caminfo[4];
             }
             else
             {
@@ -883,32 +883,32 @@ namespace IPCamViewer
         {
             IscamPlayed1 = false;
             label1.Visible = true;
-            string[] temp= CamInfo.GetCamInfo(0);
-            axDVM_IPCam1.MonitorConnect(temp[0], unchecked((short)Convert.ToUInt16(temp[1])), temp[2], temp[3]);
+            string[] caminfo= CamInfo.GetCamInfo(0);
+            axDVM_IPCam1.MonitorConnect(caminfo[0], unchecked((short)Convert.ToUInt16(caminfo[1])), caminfo[2], caminfo[3]);
         }
 
         private void axDVM_IPCam2_OnMonitorDisconnected(object sender, AxPridaTro._DDVM_IPCam2Events_OnMonitorDisconnectedEvent e)
         {
             IscamPlayed2 = false;
             label2.Visible = true;
-            string[] temp = CamInfo.GetCamInfo(1);
-            axDVM_IPCam2.MonitorConnect(temp[0], unchecked((short)Convert.ToUInt16(temp[1])), temp[2], temp[3]);
+            string[] caminfo = CamInfo.GetCamInfo(1);
+            axDVM_IPCam2.MonitorConnect(caminfo[0], unchecked((short)Convert.ToUInt16(caminfo[1])), caminfo[2], caminfo[3]);
         }
 
         private void axDVM_IPCam3_OnMonitorDisconnected(object sender, AxPridaTro._DDVM_IPCam2Events_OnMonitorDisconnectedEvent e)
         {
             IscamPlayed3 = false;
             label3.Visible = true;
-            string[] temp = CamInfo.GetCamInfo(2);
-            axDVM_IPCam3.MonitorConnect(temp[0], unchecked((short)Convert.ToUInt16(temp[1])), temp[2], temp[3]);
+            string[] caminfo = CamInfo.GetCamInfo(2);
+            axDVM_IPCam3.MonitorConnect(caminfo[0], unchecked((short)Convert.ToUInt16(caminfo[1])), caminfo[2], caminfo[3]);
         }
 
         private void axDVM_IPCam4_OnMonitorDisconnected(object sender, AxPridaTro._DDVM_IPCam2Events_OnMonitorDisconnectedEvent e)
         {
             IscamPlayed4 = false;
             label4.Visible = true;
-            string[] temp = CamInfo.GetCamInfo(3);
-            axDVM_IPCam4.MonitorConnect(temp[0], unchecked((short)Convert.ToUInt16(temp[1])), temp[2], temp[3]);
+            string[] caminfo = CamInfo.GetCamInfo(3);
+            axDVM_IPCam4.MonitorConnect(caminfo[0], unchecked((short)Convert.ToUInt16(caminfo[1])), caminfo[2], caminfo[3]);
         }
 
         /// <summary>

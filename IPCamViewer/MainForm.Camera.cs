@@ -130,7 +130,7 @@ namespace IPCamViewer
             Util.CallURL(String.Format("http://{0}:{1}/decoder_control.cgi?command=21&onestep=1&user={2}&pwd={3}", selectedCam[0], selectedCam[1], selectedCam[2], selectedCam[3]));
         }
 
-        private void Form1_FormClosing(object sender, FormClosingEventArgs e)
+        private void MainForm_FormClosing(object sender, FormClosingEventArgs e)
         {
             if (MessageBox.Show("AlvoVia 를 종료하시겠습니까?", "확인", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
@@ -168,7 +168,7 @@ namespace IPCamViewer
             }
         }
 
-        private void 보기ToolStripMenuItem_Click(object sender, EventArgs e)
+        private void btnConfig_Click(object sender, EventArgs e)
         {
             frmConfig frm = new frmConfig();
             if (frm.ShowDialog() == DialogResult.Cancel)
@@ -264,7 +264,7 @@ namespace IPCamViewer
                                                 _y + (_h - frm.Height) / 2 + (this.Height - _h - panel8.Height - 20));
 
             String text;
-            string[] tempINFO;
+            string[] entries;
             try
             {
                 frm.Show();
@@ -275,11 +275,11 @@ namespace IPCamViewer
                 if (!string.IsNullOrEmpty(text))
                 {
                     text = text.Replace("var ", "").Replace("\n", "");
-                    tempINFO = text.Split(';');
-                    for (int i = 0; i < tempINFO.Length - 1; i++)
+                    entries = text.Split(';');
+                    for (int i = 0; i < entries.Length - 1; i++)
                     {
-                        if (!tempINFO[i].Split('=')[0].Replace("'", "").Equals(string.Empty))
-                            CamInfo.htStatus.Add(tempINFO[i].Split('=')[0].Replace("'", ""), tempINFO[i].Split('=')[1].Replace("'", ""));
+                        if (!entries[i].Split('=')[0].Replace("'", "").Equals(string.Empty))
+                            CamInfo.htStatus.Add(entries[i].Split('=')[0].Replace("'", ""), entries[i].Split('=')[1].Replace("'", ""));
                     }
 
                     string text2 = Util.CallURL(String.Format("http://{0}:{1}/get_params.cgi?user={2}&pwd={3}",
@@ -289,11 +289,11 @@ namespace IPCamViewer
                     if (!string.IsNullOrEmpty(text2))
                     {
                         text2 = text2.Replace("var ", "").Replace("\n", "");
-                        tempINFO = text2.Split(';');
-                        for (int i = 0; i < tempINFO.Length; i++)
+                        entries = text2.Split(';');
+                        for (int i = 0; i < entries.Length; i++)
                         {
-                            if (!tempINFO[i].Split('=')[0].Replace("'", "").Equals(string.Empty))
-                                CamInfo.htStatus.Add(tempINFO[i].Split('=')[0].Replace("'", ""), tempINFO[i].Split('=')[1].Replace("'", ""));
+                            if (!entries[i].Split('=')[0].Replace("'", "").Equals(string.Empty))
+                                CamInfo.htStatus.Add(entries[i].Split('=')[0].Replace("'", ""), entries[i].Split('=')[1].Replace("'", ""));
                         }
                     }
                     else
@@ -306,11 +306,11 @@ namespace IPCamViewer
                     if (!string.IsNullOrEmpty(text3))
                     {
                         text3 = text3.Replace("var ", "").Replace("\n", "");
-                        tempINFO = text3.Split(';');
-                        for (int i = 0; i < tempINFO.Length; i++)
+                        entries = text3.Split(';');
+                        for (int i = 0; i < entries.Length; i++)
                         {
-                            if (!tempINFO[i].Split('=')[0].Replace("'", "").Equals(string.Empty))
-                                CamInfo.htStatus.Add(tempINFO[i].Split('=')[0].Replace("'", ""), tempINFO[i].Split('=')[1].Replace("'", ""));
+                            if (!entries[i].Split('=')[0].Replace("'", "").Equals(string.Empty))
+                                CamInfo.htStatus.Add(entries[i].Split('=')[0].Replace("'", ""), entries[i].Split('=')[1].Replace("'", ""));
                         }
                     }
                     else

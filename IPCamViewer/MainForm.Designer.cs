@@ -1705,7 +1705,7 @@ namespace IPCamViewer
             this.lbSpeed.TabIndex = 3;
             this.lbSpeed.Text = "0";
             this.lbSpeed.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.lbSpeed.TextChanged += new System.EventHandler(this.numSpeed_ValueChanged);
+            this.lbSpeed.TextChanged += new System.EventHandler(this.lbSpeed_TextChanged);
             // 
             // btnSpdm
             // 
@@ -1748,7 +1748,7 @@ namespace IPCamViewer
             this.lbUp.Text = "0";
             this.lbUp.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lbUp.Visible = false;
-            this.lbUp.TextChanged += new System.EventHandler(this.numUpSpeed_ValueChanged);
+            this.lbUp.TextChanged += new System.EventHandler(this.lbUp_TextChanged);
             // 
             // btnUpspddn
             // 
@@ -1793,7 +1793,7 @@ namespace IPCamViewer
             this.lbDown.Text = "0";
             this.lbDown.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lbDown.Visible = false;
-            this.lbDown.TextChanged += new System.EventHandler(this.numDownSpeed_ValueChanged);
+            this.lbDown.TextChanged += new System.EventHandler(this.lbDown_TextChanged);
             // 
             // btnDownspddn
             // 
@@ -1838,7 +1838,7 @@ namespace IPCamViewer
             this.lbLeft.Text = "0";
             this.lbLeft.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lbLeft.Visible = false;
-            this.lbLeft.TextChanged += new System.EventHandler(this.numLeftSpeed_ValueChanged);
+            this.lbLeft.TextChanged += new System.EventHandler(this.lbLeft_TextChanged);
             // 
             // btnLeftspddn
             // 
@@ -1883,7 +1883,7 @@ namespace IPCamViewer
             this.lbRight.Text = "0";
             this.lbRight.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lbRight.Visible = false;
-            this.lbRight.TextChanged += new System.EventHandler(this.numRightSpeed_ValueChanged);
+            this.lbRight.TextChanged += new System.EventHandler(this.lbRight_TextChanged);
             // 
             // btnRightspddn
             // 
@@ -2238,7 +2238,7 @@ namespace IPCamViewer
             this.btnConfig.TabIndex = 4;
             this.btnConfig.Text = "설정";
             this.btnConfig.UseVisualStyleBackColor = false;
-            this.btnConfig.Click += new System.EventHandler(this.보기ToolStripMenuItem_Click);
+            this.btnConfig.Click += new System.EventHandler(this.btnConfig_Click);
             // 
             // btnClose
             // 
@@ -2253,7 +2253,7 @@ namespace IPCamViewer
             this.btnClose.TabIndex = 5;
             this.btnClose.Text = "닫기";
             this.btnClose.UseVisualStyleBackColor = false;
-            this.btnClose.Click += new System.EventHandler(this.종료ToolStripMenuItem_Click);
+            this.btnClose.Click += new System.EventHandler(this.btnClose_Click);
             // 
             // contextMenuStrip1
             // 
@@ -2273,7 +2273,7 @@ namespace IPCamViewer
             this.Name = "MainForm";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "IP Camera Viewer";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Form1_FormClosing);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.MainForm_FormClosing);
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.MainForm_FormClosed);
             this.Load += new System.EventHandler(this.MainForm_Load);
             this.panel10.ResumeLayout(false);

@@ -326,14 +326,14 @@ namespace IPCamViewer
             lb.Text = Math.Max(0, Convert.ToInt16(lb.Text) + step).ToString();
         }
 
-        #region < numSpeed_ValueChanged >
+        #region < lbSpeed_TextChanged >
 
         /// <summary>
         /// Sends only when the shown speed differs from the camera's rate halved. For example, a
         /// rate of 10 matches a label of 5, so refreshing the controls from the status does not
         /// send the value straight back. Skipped until a status has been read.
         /// </summary>
-        private void numSpeed_ValueChanged(object sender, EventArgs e)
+        private void lbSpeed_TextChanged(object sender, EventArgs e)
         {
             if (CamInfo.htStatus != null)
             {
@@ -366,12 +366,12 @@ namespace IPCamViewer
 
         #endregion
 
-        #region < numUpSpeed_ValueChanged >
+        #region < lbUp_TextChanged >
 
         /// <summary>
-        /// Same halved comparison as numSpeed_ValueChanged, for the up rate.
+        /// Same halved comparison as lbSpeed_TextChanged, for the up rate.
         /// </summary>
-        private void numUpSpeed_ValueChanged(object sender, EventArgs e)
+        private void lbUp_TextChanged(object sender, EventArgs e)
         {
             if (CamInfo.htStatus != null)
             {
@@ -401,12 +401,12 @@ namespace IPCamViewer
 
         #endregion
 
-        #region < numDownSpeed_ValueChanged >
+        #region < lbDown_TextChanged >
 
         /// <summary>
         /// Same halved comparison, for the down rate.
         /// </summary>
-        private void numDownSpeed_ValueChanged(object sender, EventArgs e)
+        private void lbDown_TextChanged(object sender, EventArgs e)
         {
             if (CamInfo.htStatus != null)
             {
@@ -436,12 +436,12 @@ namespace IPCamViewer
 
         #endregion
 
-        #region < numLeftSpeed_ValueChanged >
+        #region < lbLeft_TextChanged >
 
         /// <summary>
         /// Same halved comparison, for the left rate.
         /// </summary>
-        private void numLeftSpeed_ValueChanged(object sender, EventArgs e)
+        private void lbLeft_TextChanged(object sender, EventArgs e)
         {
             if (CamInfo.htStatus != null)
             {
@@ -471,12 +471,12 @@ namespace IPCamViewer
 
         #endregion
 
-        #region < numRightSpeed_ValueChanged >
+        #region < lbRight_TextChanged >
 
         /// <summary>
         /// Same halved comparison, for the right rate.
         /// </summary>
-        private void numRightSpeed_ValueChanged(object sender, EventArgs e)
+        private void lbRight_TextChanged(object sender, EventArgs e)
         {
             if (CamInfo.htStatus != null)
             {
@@ -1041,7 +1041,7 @@ namespace IPCamViewer
         {
         }
 
-        private void 종료ToolStripMenuItem_Click(object sender, EventArgs e)
+        private void btnClose_Click(object sender, EventArgs e)
         {
             this.Close();
         }

@@ -621,8 +621,8 @@ namespace IPCamViewer
             // GetCamInfo returns at least four strings. Index 1 is the port, a whole number from 0
             // to 65535 passed as the control's 16-bit value. Text that is not a number throws
             // FormatException, in which case no reconnect is made.
-            string[] Filter = CamInfo.GetCamInfo(0);
-            axDVM_IPCam1.MonitorConnect(Filter[0], unchecked((short)Convert.ToUInt16(Filter[1])), Filter[2], Filter[3]);
+            string[] caminfo = CamInfo.GetCamInfo(0);
+            axDVM_IPCam1.MonitorConnect(caminfo[0], unchecked((short)Convert.ToUInt16(caminfo[1])), caminfo[2], caminfo[3]);
         }
 
         /// <summary>
@@ -634,8 +634,8 @@ namespace IPCamViewer
             IscamPlayed2 = false;
             label2.Visible = true;
 
-            string[] Filter = CamInfo.GetCamInfo(1);
-            axDVM_IPCam2.MonitorConnect(Filter[0], unchecked((short)Convert.ToUInt16(Filter[1])), Filter[2], Filter[3]);
+            string[] caminfo = CamInfo.GetCamInfo(1);
+            axDVM_IPCam2.MonitorConnect(caminfo[0], unchecked((short)Convert.ToUInt16(caminfo[1])), caminfo[2], caminfo[3]);
         }
 
         /// <summary>
@@ -646,8 +646,8 @@ namespace IPCamViewer
             IscamPlayed3 = false;
             label3.Visible = true;
 
-            string[] Filter = CamInfo.GetCamInfo(2);
-            axDVM_IPCam3.MonitorConnect(Filter[0], unchecked((short)Convert.ToUInt16(Filter[1])), Filter[2], Filter[3]);
+            string[] caminfo = CamInfo.GetCamInfo(2);
+            axDVM_IPCam3.MonitorConnect(caminfo[0], unchecked((short)Convert.ToUInt16(caminfo[1])), caminfo[2], caminfo[3]);
         }
 
         /// <summary>
@@ -658,8 +658,8 @@ namespace IPCamViewer
             IscamPlayed4 = false;
             label4.Visible = true;
 
-            string[] Filter = CamInfo.GetCamInfo(3);
-            axDVM_IPCam4.MonitorConnect(Filter[0], unchecked((short)Convert.ToUInt16(Filter[1])), Filter[2], Filter[3]);
+            string[] caminfo = CamInfo.GetCamInfo(3);
+            axDVM_IPCam4.MonitorConnect(caminfo[0], unchecked((short)Convert.ToUInt16(caminfo[1])), caminfo[2], caminfo[3]);
         }
 
         /// <summary>
@@ -670,8 +670,8 @@ namespace IPCamViewer
             IscamPlayed5 = false;
             label5.Visible = true;
 
-            string[] Filter = CamInfo.GetCamInfo(4);
-            axDVM_IPCam5.MonitorConnect(Filter[0], unchecked((short)Convert.ToUInt16(Filter[1])), Filter[2], Filter[3]);
+            string[] caminfo = CamInfo.GetCamInfo(4);
+            axDVM_IPCam5.MonitorConnect(caminfo[0], unchecked((short)Convert.ToUInt16(caminfo[1])), caminfo[2], caminfo[3]);
         }
 
         /// <summary>
@@ -682,8 +682,8 @@ namespace IPCamViewer
             IscamPlayed6 = false;
             label6.Visible = true;
 
-            string[] Filter = CamInfo.GetCamInfo(5);
-            axDVM_IPCam6.MonitorConnect(Filter[0], unchecked((short)Convert.ToUInt16(Filter[1])), Filter[2], Filter[3]);
+            string[] caminfo = CamInfo.GetCamInfo(5);
+            axDVM_IPCam6.MonitorConnect(caminfo[0], unchecked((short)Convert.ToUInt16(caminfo[1])), caminfo[2], caminfo[3]);
         }
 
         /// <summary>
@@ -694,8 +694,8 @@ namespace IPCamViewer
             IscamPlayed7 = false;
             label7.Visible = true;
 
-            string[] Filter = CamInfo.GetCamInfo(6);
-            axDVM_IPCam7.MonitorConnect(Filter[0], unchecked((short)Convert.ToUInt16(Filter[1])), Filter[2], Filter[3]);
+            string[] caminfo = CamInfo.GetCamInfo(6);
+            axDVM_IPCam7.MonitorConnect(caminfo[0], unchecked((short)Convert.ToUInt16(caminfo[1])), caminfo[2], caminfo[3]);
         }
 
         /// <summary>
@@ -706,8 +706,8 @@ namespace IPCamViewer
             IscamPlayed8 = false;
             label8.Visible = true;
 
-            string[] Filter = CamInfo.GetCamInfo(7);
-            axDVM_IPCam8.MonitorConnect(Filter[0], unchecked((short)Convert.ToUInt16(Filter[1])), Filter[2], Filter[3]);
+            string[] caminfo = CamInfo.GetCamInfo(7);
+            axDVM_IPCam8.MonitorConnect(caminfo[0], unchecked((short)Convert.ToUInt16(caminfo[1])), caminfo[2], caminfo[3]);
         }
 
         /// <summary>
@@ -718,8 +718,8 @@ namespace IPCamViewer
             IscamPlayed9 = false;
             label9.Visible = true;
 
-            string[] Filter = CamInfo.GetCamInfo(8);
-            axDVM_IPCam9.MonitorConnect(Filter[0], unchecked((short)Convert.ToUInt16(Filter[1])), Filter[2], Filter[3]);
+            string[] caminfo = CamInfo.GetCamInfo(8);
+            axDVM_IPCam9.MonitorConnect(caminfo[0], unchecked((short)Convert.ToUInt16(caminfo[1])), caminfo[2], caminfo[3]);
         }
         #endregion
 

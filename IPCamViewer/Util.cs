@@ -49,8 +49,8 @@ namespace IPCamViewer
                 }
                 else
                 {
-                    string[] temp = value.Split(',');
-                    CamInfo.SetCamInfo(i, temp[0], temp[1], temp[2], temp[3], temp[4], temp[5]);
+                    string[] caminfo = value.Split(',');
+                    CamInfo.SetCamInfo(i, caminfo[0], caminfo[1], caminfo[2], caminfo[3], caminfo[4], caminfo[5]);
                 }
             }
             CamInfo.CapturePath = Path.Combine(Environment.CurrentDirectory, settings["CapturePath"].Value);

@@ -29,8 +29,8 @@ namespace IPCamViewer
         {
             this.FormBorderStyle = FormBorderStyle.None;
             this.WindowState = FormWindowState.Maximized;
-            string[] camerainfo = CamInfo.GetCamInfo(_selectedIndex);
-            this.axDVM_IPCam21.MonitorConnect(camerainfo[0], unchecked((short)Convert.ToUInt16(camerainfo[1])), camerainfo[2], camerainfo[3]);
+            string[] caminfo = CamInfo.GetCamInfo(_selectedIndex);
+            this.axDVM_IPCam21.MonitorConnect(caminfo[0], unchecked((short)Convert.ToUInt16(caminfo[1])), caminfo[2], caminfo[3]);
         }
         private void frmOneMode_FormClosing(object sender, FormClosingEventArgs e)
         {
@@ -82,46 +82,46 @@ namespace IPCamViewer
             CustomMouseHover();
             if (Control.MouseButtons == MouseButtons.Left)
             {
-                string[] sArray;
+                string[] caminfo;
                 if (Cursor.Current == Cursors.PanNW)
                 {
-                    sArray = CamInfo.GetCamInfo(_selectedIndex);
-                    Util.CallURL(string.Format("http://{0}:{1}/decoder_control.cgi?command=90&user={2}&pwd={3}", sArray[0], sArray[1], sArray[2], sArray[3]));
+                    caminfo = CamInfo.GetCamInfo(_selectedIndex);
+                    Util.CallURL(string.Format("http://{0}:{1}/decoder_control.cgi?command=90&user={2}&pwd={3}", caminfo[0], caminfo[1], caminfo[2], caminfo[3]));
                 }
                 else if (Cursor.Current == Cursors.PanNorth)
                 {
-                    sArray = CamInfo.GetCamInfo(_selectedIndex);
-                    Util.CallURL(string.Format("http://{0}:{1}/decoder_control.cgi?command=0&user={2}&pwd={3}", sArray[0], sArray[1], sArray[2], sArray[3]));
+                    caminfo = CamInfo.GetCamInfo(_selectedIndex);
+                    Util.CallURL(string.Format("http://{0}:{1}/decoder_control.cgi?command=0&user={2}&pwd={3}", caminfo[0], caminfo[1], caminfo[2], caminfo[3]));
                 }
                 else if (Cursor.Current == Cursors.PanNE)
                 {
-                    sArray = CamInfo.GetCamInfo(_selectedIndex);
-                    Util.CallURL(string.Format("http://{0}:{1}/decoder_control.cgi?command=91&user={2}&pwd={3}", sArray[0], sArray[1], sArray[2], sArray[3]));
+                    caminfo = CamInfo.GetCamInfo(_selectedIndex);
+                    Util.CallURL(string.Format("http://{0}:{1}/decoder_control.cgi?command=91&user={2}&pwd={3}", caminfo[0], caminfo[1], caminfo[2], caminfo[3]));
                 }
                 else if (Cursor.Current == Cursors.PanWest)
                 {
-                    sArray = CamInfo.GetCamInfo(_selectedIndex);
-                    Util.CallURL(string.Format("http://{0}:{1}/decoder_control.cgi?command=4&user={2}&pwd={3}", sArray[0], sArray[1], sArray[2], sArray[3]));
+                    caminfo = CamInfo.GetCamInfo(_selectedIndex);
+                    Util.CallURL(string.Format("http://{0}:{1}/decoder_control.cgi?command=4&user={2}&pwd={3}", caminfo[0], caminfo[1], caminfo[2], caminfo[3]));
                 }
                 else if (Cursor.Current == Cursors.PanEast)
                 {
-                    sArray = CamInfo.GetCamInfo(_selectedIndex);
-                    Util.CallURL(string.Format("http://{0}:{1}/decoder_control.cgi?command=6&user={2}&pwd={3}", sArray[0], sArray[1], sArray[2], sArray[3]));
+                    caminfo = CamInfo.GetCamInfo(_selectedIndex);
+                    Util.CallURL(string.Format("http://{0}:{1}/decoder_control.cgi?command=6&user={2}&pwd={3}", caminfo[0], caminfo[1], caminfo[2], caminfo[3]));
                 }
                 else if (Cursor.Current == Cursors.PanSW)
                 {
-                    sArray = CamInfo.GetCamInfo(_selectedIndex);
-                    Util.CallURL(string.Format("http://{0}:{1}/decoder_control.cgi?command=92&user={2}&pwd={3}", sArray[0], sArray[1], sArray[2], sArray[3]));
+                    caminfo = CamInfo.GetCamInfo(_selectedIndex);
+                    Util.CallURL(string.Format("http://{0}:{1}/decoder_control.cgi?command=92&user={2}&pwd={3}", caminfo[0], caminfo[1], caminfo[2], caminfo[3]));
                 }
                 else if (Cursor.Current == Cursors.PanSouth)
                 {
-                    sArray = CamInfo.GetCamInfo(_selectedIndex);
-                    Util.CallURL(string.Format("http://{0}:{1}/decoder_control.cgi?command=2&user={2}&pwd={3}", sArray[0], sArray[1], sArray[2], sArray[3]));
+                    caminfo = CamInfo.GetCamInfo(_selectedIndex);
+                    Util.CallURL(string.Format("http://{0}:{1}/decoder_control.cgi?command=2&user={2}&pwd={3}", caminfo[0], caminfo[1], caminfo[2], caminfo[3]));
                 }
                 else if (Cursor.Current == Cursors.PanSE)
                 {
-                    sArray = CamInfo.GetCamInfo(_selectedIndex);
-                    Util.CallURL(string.Format("http://{0}:{1}/decoder_control.cgi?command=93&user={2}&pwd={3}", sArray[0], sArray[1], sArray[2], sArray[3]));
+                    caminfo = CamInfo.GetCamInfo(_selectedIndex);
+                    Util.CallURL(string.Format("http://{0}:{1}/decoder_control.cgi?command=93&user={2}&pwd={3}", caminfo[0], caminfo[1], caminfo[2], caminfo[3]));
                 }
                 else if (Cursor.Current == Cursors.Default)
                 {
@@ -156,26 +156,26 @@ namespace IPCamViewer
                 }
                 else if (msg.Msg == 256)    //KEY DOWN
                 {
-                    string[] sArray;
+                    string[] caminfo;
                     if (msg.WParam.ToString().Equals("38"))     //Up 키.
                     {
-                        sArray = CamInfo.GetCamInfo(_selectedIndex);
-                        Util.CallURL(string.Format("http://{0}:{1}/decoder_control.cgi?command=0&user={2}&pwd={3}", sArray[0], sArray[1], sArray[2], sArray[3]));
+                        caminfo = CamInfo.GetCamInfo(_selectedIndex);
+                        Util.CallURL(string.Format("http://{0}:{1}/decoder_control.cgi?command=0&user={2}&pwd={3}", caminfo[0], caminfo[1], caminfo[2], caminfo[3]));
                     }
                     else if (msg.WParam.ToString().Equals("37"))    //Left키.
                     {
-                        sArray = CamInfo.GetCamInfo(_selectedIndex);
-                        Util.CallURL(string.Format("http://{0}:{1}/decoder_control.cgi?command=4&user={2}&pwd={3}", sArray[0], sArray[1], sArray[2], sArray[3]));
+                        caminfo = CamInfo.GetCamInfo(_selectedIndex);
+                        Util.CallURL(string.Format("http://{0}:{1}/decoder_control.cgi?command=4&user={2}&pwd={3}", caminfo[0], caminfo[1], caminfo[2], caminfo[3]));
                     }
                     else if (msg.WParam.ToString().Equals("39"))    //Right키.
                     {
-                        sArray = CamInfo.GetCamInfo(_selectedIndex);
-                        Util.CallURL(string.Format("http://{0}:{1}/decoder_control.cgi?command=6&user={2}&pwd={3}", sArray[0], sArray[1], sArray[2], sArray[3]));
+                        caminfo = CamInfo.GetCamInfo(_selectedIndex);
+                        Util.CallURL(string.Format("http://{0}:{1}/decoder_control.cgi?command=6&user={2}&pwd={3}", caminfo[0], caminfo[1], caminfo[2], caminfo[3]));
                     }
                     else if (msg.WParam.ToString().Equals("40"))    //Down키.
                     {
-                        sArray = CamInfo.GetCamInfo(_selectedIndex);
-                        Util.CallURL(string.Format("http://{0}:{1}/decoder_control.cgi?command=2&user={2}&pwd={3}", sArray[0], sArray[1], sArray[2], sArray[3]));
+                        caminfo = CamInfo.GetCamInfo(_selectedIndex);
+                        Util.CallURL(string.Format("http://{0}:{1}/decoder_control.cgi?command=2&user={2}&pwd={3}", caminfo[0], caminfo[1], caminfo[2], caminfo[3]));
                     }
                     else if (msg.WParam.ToString().Equals("27"))     //ESC Key
                     {
@@ -190,8 +190,8 @@ namespace IPCamViewer
                 {
                     if ((msg.WParam.ToString().Equals("37") || msg.WParam.ToString().Equals("38") || msg.WParam.ToString().Equals("39") || msg.WParam.ToString().Equals("40")))
                     {
-                        string[] sArray = CamInfo.GetCamInfo(_selectedIndex);
-                        Util.CallURL(string.Format("http://{0}:{1}/decoder_control.cgi?command=1&onestep=1&user={2}&pwd={3}", sArray[0], sArray[1], sArray[2], sArray[3]));
+                        string[] caminfo = CamInfo.GetCamInfo(_selectedIndex);
+                        Util.CallURL(string.Format("http://{0}:{1}/decoder_control.cgi?command=1&onestep=1&user={2}&pwd={3}", caminfo[0], caminfo[1], caminfo[2], caminfo[3]));
                     }
                 }
             }
@@ -232,8 +232,8 @@ namespace IPCamViewer
                 if (Cursor.Current == Cursors.PanNW || Cursor.Current == Cursors.PanNorth || Cursor.Current == Cursors.PanNE || Cursor.Current == Cursors.PanWest ||
                     Cursor.Current == Cursors.PanEast || Cursor.Current == Cursors.PanSW || Cursor.Current == Cursors.PanSouth || Cursor.Current == Cursors.PanSE)
                 {
-                    string[] sArray = CamInfo.GetCamInfo(_selectedIndex);
-                    Util.CallURL(string.Format("http://{0}:{1}/decoder_control.cgi?command=1&onestep=1&user={2}&pwd={3}", sArray[0], sArray[1], sArray[2], sArray[3]));
+                    string[] caminfo = CamInfo.GetCamInfo(_selectedIndex);
+                    Util.CallURL(string.Format("http://{0}:{1}/decoder_control.cgi?command=1&onestep=1&user={2}&pwd={3}", caminfo[0], caminfo[1], caminfo[2], caminfo[3]));
                 }
             }
             else
@@ -244,8 +244,8 @@ namespace IPCamViewer
         }
         public void ChangeSource(string ViewName, int SelectedIndex)
         {
-            string[] camerainfo = CamInfo.GetCamInfo(SelectedIndex);
-            this.axDVM_IPCam21.MonitorConnect(camerainfo[0], unchecked((short)Convert.ToUInt16(camerainfo[1])), camerainfo[2], camerainfo[3]);
+            string[] caminfo = CamInfo.GetCamInfo(SelectedIndex);
+            this.axDVM_IPCam21.MonitorConnect(caminfo[0], unchecked((short)Convert.ToUInt16(caminfo[1])), caminfo[2], caminfo[3]);
             this.Text = label1.Text = ViewName;
             _selectedIndex = SelectedIndex;
         }
@@ -267,9 +267,9 @@ namespace IPCamViewer
             int width = this.Width / 3;
             int height = this.Height / 3;
 
-            Point mouX = this.PointToClient(new Point(Control.MousePosition.X, Control.MousePosition.Y));
-            int mouseX = mouX.X;
-            int mouseY = mouX.Y;
+            Point mouse = this.PointToClient(new Point(Control.MousePosition.X, Control.MousePosition.Y));
+            int mouseX = mouse.X;
+            int mouseY = mouse.Y;
             if (mouseX < width && mouseY < height)   //Pan NW.
             {
                 Cursor.Current = Cursors.PanNW;
