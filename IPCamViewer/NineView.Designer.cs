@@ -135,8 +135,7 @@ namespace IPCamViewer
 			//
 			// label3
 			//
-			label3.Anchor = (System.Windows.Forms.AnchorStyles) (
-				System.Windows.Forms.AnchorStyles.None);
+			label3.Anchor = System.Windows.Forms.AnchorStyles.None;
 			label3.BackColor = System.Drawing.Color.Black;
 			label3.ForeColor = System.Drawing.SystemColors.ControlLightLight;
 			label3.Location = new System.Drawing.Point(39, 91);
@@ -164,8 +163,7 @@ namespace IPCamViewer
 			//
 			// label2
 			//
-			label2.Anchor = (System.Windows.Forms.AnchorStyles) (
-				System.Windows.Forms.AnchorStyles.None);
+			label2.Anchor = System.Windows.Forms.AnchorStyles.None;
 			label2.BackColor = System.Drawing.Color.Black;
 			label2.ForeColor = System.Drawing.SystemColors.ControlLightLight;
 			label2.Location = new System.Drawing.Point(33, 94);
@@ -235,14 +233,14 @@ namespace IPCamViewer
 			//
 			gbCam1.BackgroundImage = (System.Drawing.Image) (resources.GetObject("gbCam1.BackgroundImage"));
 			gbCam1.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-			gbCam1.Controls.Add((System.Windows.Forms.Control) btnSpeak1);
-			gbCam1.Controls.Add((System.Windows.Forms.Control) btnCapture1);
-			gbCam1.Controls.Add((System.Windows.Forms.Control) btnREC1);
-			gbCam1.Controls.Add((System.Windows.Forms.Control) btnPlay1);
-			gbCam1.Controls.Add((System.Windows.Forms.Control) btnSound1);
-			gbCam1.Controls.Add((System.Windows.Forms.Control) label1);
-			gbCam1.Controls.Add((System.Windows.Forms.Control) lbREC1);
-			gbCam1.Controls.Add((System.Windows.Forms.Control) axDVM_IPCam1);
+			gbCam1.Controls.Add(btnSpeak1);
+			gbCam1.Controls.Add(btnCapture1);
+			gbCam1.Controls.Add(btnREC1);
+			gbCam1.Controls.Add(btnPlay1);
+			gbCam1.Controls.Add(btnSound1);
+			gbCam1.Controls.Add(label1);
+			gbCam1.Controls.Add(lbREC1);
+			gbCam1.Controls.Add(axDVM_IPCam1);
 			gbCam1.Location = new System.Drawing.Point(2, 5);
 			gbCam1.Name = "gbCam1";
 			gbCam1.Size = new System.Drawing.Size(230, 189);
@@ -332,8 +330,7 @@ namespace IPCamViewer
 			//
 			// label1
 			//
-			label1.Anchor = (System.Windows.Forms.AnchorStyles) (
-				System.Windows.Forms.AnchorStyles.None);
+			label1.Anchor = System.Windows.Forms.AnchorStyles.None;
 			label1.BackColor = System.Drawing.Color.Black;
 			label1.ForeColor = System.Drawing.SystemColors.ControlLightLight;
 			label1.Location = new System.Drawing.Point(33, 88);
@@ -407,8 +404,7 @@ namespace IPCamViewer
 			//
 			// label4
 			//
-			label4.Anchor = (System.Windows.Forms.AnchorStyles) (
-				System.Windows.Forms.AnchorStyles.None);
+			label4.Anchor = System.Windows.Forms.AnchorStyles.None;
 			label4.BackColor = System.Drawing.Color.Black;
 			label4.ForeColor = System.Drawing.SystemColors.ControlLightLight;
 			label4.Location = new System.Drawing.Point(33, 91);
@@ -481,17 +477,17 @@ namespace IPCamViewer
 			// gbCam4
 			//
 			gbCam4.BackgroundImage = (System.Drawing.Image) (resources.GetObject("gbCam4.BackgroundImage"));
-			gbCam4.Controls.Add((System.Windows.Forms.Control) btnSpeak4);
-			gbCam4.Controls.Add((System.Windows.Forms.Control) btnCapture4);
-			gbCam4.Controls.Add((System.Windows.Forms.Control) label4);
-			gbCam4.Controls.Add((System.Windows.Forms.Control) lbREC4);
-			gbCam4.Controls.Add((System.Windows.Forms.Control) btnREC4);
-			gbCam4.Controls.Add((System.Windows.Forms.Control) axDVM_IPCam4);
-			gbCam4.Controls.Add((System.Windows.Forms.Control) btnSound4);
-			gbCam4.Controls.Add((System.Windows.Forms.Control) btnPlay4);
+			gbCam4.Controls.Add(btnSpeak4);
+			gbCam4.Controls.Add(btnCapture4);
+			gbCam4.Controls.Add(label4);
+			gbCam4.Controls.Add(lbREC4);
+			gbCam4.Controls.Add(btnREC4);
+			gbCam4.Controls.Add(axDVM_IPCam4);
+			gbCam4.Controls.Add(btnSound4);
+			gbCam4.Controls.Add(btnPlay4);
 
 
-			gbCam4.Font = new System.Drawing.Font("굴림", (float) (9F), (System.Drawing.FontStyle) (System.Drawing.FontStyle.Regular),
+			gbCam4.Font = new System.Drawing.Font("굴림", 9F, System.Drawing.FontStyle.Regular,
 					System.Drawing.GraphicsUnit.Point, ((byte)(129)));
 			gbCam4.Location = new System.Drawing.Point(2, 197);
 			gbCam4.Name = "gbCam4";
@@ -587,14 +583,14 @@ namespace IPCamViewer
 			// gbCam3
 			//
 			gbCam3.BackgroundImage = (System.Drawing.Image) (resources.GetObject("gbCam3.BackgroundImage"));
-			gbCam3.Controls.Add((System.Windows.Forms.Control) btnSpeak3);
-			gbCam3.Controls.Add((System.Windows.Forms.Control) btnCapture3);
-			gbCam3.Controls.Add((System.Windows.Forms.Control) label3);
-			gbCam3.Controls.Add((System.Windows.Forms.Control) lbREC3);
-			gbCam3.Controls.Add((System.Windows.Forms.Control) btnREC3);
-			gbCam3.Controls.Add((System.Windows.Forms.Control) axDVM_IPCam3);
-			gbCam3.Controls.Add((System.Windows.Forms.Control) btnSound3);
-			gbCam3.Controls.Add((System.Windows.Forms.Control) btnPlay3);
+			gbCam3.Controls.Add(btnSpeak3);
+			gbCam3.Controls.Add(btnCapture3);
+			gbCam3.Controls.Add(label3);
+			gbCam3.Controls.Add(lbREC3);
+			gbCam3.Controls.Add(btnREC3);
+			gbCam3.Controls.Add(axDVM_IPCam3);
+			gbCam3.Controls.Add(btnSound3);
+			gbCam3.Controls.Add(btnPlay3);
 			gbCam3.Location = new System.Drawing.Point(468, 5);
 			gbCam3.Name = "gbCam3";
 			gbCam3.Size = new System.Drawing.Size(230, 189);
@@ -673,14 +669,14 @@ namespace IPCamViewer
 			// gbCam2
 			//
 			gbCam2.BackgroundImage = (System.Drawing.Image) (resources.GetObject("gbCam2.BackgroundImage"));
-			gbCam2.Controls.Add((System.Windows.Forms.Control) btnSpeak2);
-			gbCam2.Controls.Add((System.Windows.Forms.Control) btnCapture2);
-			gbCam2.Controls.Add((System.Windows.Forms.Control) label2);
-			gbCam2.Controls.Add((System.Windows.Forms.Control) lbREC2);
-			gbCam2.Controls.Add((System.Windows.Forms.Control) btnREC2);
-			gbCam2.Controls.Add((System.Windows.Forms.Control) axDVM_IPCam2);
-			gbCam2.Controls.Add((System.Windows.Forms.Control) btnSound2);
-			gbCam2.Controls.Add((System.Windows.Forms.Control) btnPlay2);
+			gbCam2.Controls.Add(btnSpeak2);
+			gbCam2.Controls.Add(btnCapture2);
+			gbCam2.Controls.Add(label2);
+			gbCam2.Controls.Add(lbREC2);
+			gbCam2.Controls.Add(btnREC2);
+			gbCam2.Controls.Add(axDVM_IPCam2);
+			gbCam2.Controls.Add(btnSound2);
+			gbCam2.Controls.Add(btnPlay2);
 			gbCam2.Location = new System.Drawing.Point(235, 5);
 			gbCam2.Name = "gbCam2";
 			gbCam2.Size = new System.Drawing.Size(230, 189);
@@ -727,17 +723,17 @@ namespace IPCamViewer
 			// gbCam5
 			//
 			gbCam5.BackgroundImage = (System.Drawing.Image) (resources.GetObject("gbCam5.BackgroundImage"));
-			gbCam5.Controls.Add((System.Windows.Forms.Control) btnSpeak5);
-			gbCam5.Controls.Add((System.Windows.Forms.Control) btnCapture5);
-			gbCam5.Controls.Add((System.Windows.Forms.Control) label5);
-			gbCam5.Controls.Add((System.Windows.Forms.Control) lbREC5);
-			gbCam5.Controls.Add((System.Windows.Forms.Control) btnREC5);
-			gbCam5.Controls.Add((System.Windows.Forms.Control) axDVM_IPCam5);
-			gbCam5.Controls.Add((System.Windows.Forms.Control) btnSound5);
-			gbCam5.Controls.Add((System.Windows.Forms.Control) btnPlay5);
+			gbCam5.Controls.Add(btnSpeak5);
+			gbCam5.Controls.Add(btnCapture5);
+			gbCam5.Controls.Add(label5);
+			gbCam5.Controls.Add(lbREC5);
+			gbCam5.Controls.Add(btnREC5);
+			gbCam5.Controls.Add(axDVM_IPCam5);
+			gbCam5.Controls.Add(btnSound5);
+			gbCam5.Controls.Add(btnPlay5);
 
 
-			gbCam5.Font = new System.Drawing.Font("굴림", (float) (9F), (System.Drawing.FontStyle) (System.Drawing.FontStyle.Regular),
+			gbCam5.Font = new System.Drawing.Font("굴림", 9F, System.Drawing.FontStyle.Regular,
 					System.Drawing.GraphicsUnit.Point, ((byte)(129)));
 			gbCam5.Location = new System.Drawing.Point(235, 196);
 			gbCam5.Name = "gbCam5";
@@ -780,8 +776,7 @@ namespace IPCamViewer
 			//
 			// label5
 			//
-			label5.Anchor = (System.Windows.Forms.AnchorStyles) (
-				System.Windows.Forms.AnchorStyles.None);
+			label5.Anchor = System.Windows.Forms.AnchorStyles.None;
 			label5.BackColor = System.Drawing.Color.Black;
 			label5.ForeColor = System.Drawing.SystemColors.ControlLightLight;
 			label5.Location = new System.Drawing.Point(33, 91);
@@ -874,17 +869,17 @@ namespace IPCamViewer
 			// gbCam6
 			//
 			gbCam6.BackgroundImage = (System.Drawing.Image) (resources.GetObject("gbCam6.BackgroundImage"));
-			gbCam6.Controls.Add((System.Windows.Forms.Control) btnSpeak6);
-			gbCam6.Controls.Add((System.Windows.Forms.Control) btnCapture6);
-			gbCam6.Controls.Add((System.Windows.Forms.Control) label6);
-			gbCam6.Controls.Add((System.Windows.Forms.Control) lbREC6);
-			gbCam6.Controls.Add((System.Windows.Forms.Control) btnREC6);
-			gbCam6.Controls.Add((System.Windows.Forms.Control) axDVM_IPCam6);
-			gbCam6.Controls.Add((System.Windows.Forms.Control) btnSound6);
-			gbCam6.Controls.Add((System.Windows.Forms.Control) btnPlay6);
+			gbCam6.Controls.Add(btnSpeak6);
+			gbCam6.Controls.Add(btnCapture6);
+			gbCam6.Controls.Add(label6);
+			gbCam6.Controls.Add(lbREC6);
+			gbCam6.Controls.Add(btnREC6);
+			gbCam6.Controls.Add(axDVM_IPCam6);
+			gbCam6.Controls.Add(btnSound6);
+			gbCam6.Controls.Add(btnPlay6);
 
 
-			gbCam6.Font = new System.Drawing.Font("굴림", (float) (9F), (System.Drawing.FontStyle) (System.Drawing.FontStyle.Regular),
+			gbCam6.Font = new System.Drawing.Font("굴림", 9F, System.Drawing.FontStyle.Regular,
 					System.Drawing.GraphicsUnit.Point, ((byte)(129)));
 			gbCam6.Location = new System.Drawing.Point(468, 197);
 			gbCam6.Name = "gbCam6";
@@ -927,8 +922,7 @@ namespace IPCamViewer
 			//
 			// label6
 			//
-			label6.Anchor = (System.Windows.Forms.AnchorStyles) (
-				System.Windows.Forms.AnchorStyles.None);
+			label6.Anchor = System.Windows.Forms.AnchorStyles.None;
 			label6.BackColor = System.Drawing.Color.Black;
 			label6.ForeColor = System.Drawing.SystemColors.ControlLightLight;
 			label6.Location = new System.Drawing.Point(33, 91);
@@ -1021,17 +1015,17 @@ namespace IPCamViewer
 			// gbCam7
 			//
 			gbCam7.BackgroundImage = (System.Drawing.Image) (resources.GetObject("gbCam7.BackgroundImage"));
-			gbCam7.Controls.Add((System.Windows.Forms.Control) btnSpeak7);
-			gbCam7.Controls.Add((System.Windows.Forms.Control) btnCapture7);
-			gbCam7.Controls.Add((System.Windows.Forms.Control) label7);
-			gbCam7.Controls.Add((System.Windows.Forms.Control) lbREC7);
-			gbCam7.Controls.Add((System.Windows.Forms.Control) btnREC7);
-			gbCam7.Controls.Add((System.Windows.Forms.Control) axDVM_IPCam7);
-			gbCam7.Controls.Add((System.Windows.Forms.Control) btnSound7);
-			gbCam7.Controls.Add((System.Windows.Forms.Control) btnPlay7);
+			gbCam7.Controls.Add(btnSpeak7);
+			gbCam7.Controls.Add(btnCapture7);
+			gbCam7.Controls.Add(label7);
+			gbCam7.Controls.Add(lbREC7);
+			gbCam7.Controls.Add(btnREC7);
+			gbCam7.Controls.Add(axDVM_IPCam7);
+			gbCam7.Controls.Add(btnSound7);
+			gbCam7.Controls.Add(btnPlay7);
 
 
-			gbCam7.Font = new System.Drawing.Font("굴림", (float) (9F), (System.Drawing.FontStyle) (System.Drawing.FontStyle.Regular),
+			gbCam7.Font = new System.Drawing.Font("굴림", 9F, System.Drawing.FontStyle.Regular,
 					System.Drawing.GraphicsUnit.Point, ((byte)(129)));
 			gbCam7.Location = new System.Drawing.Point(3, 389);
 			gbCam7.Name = "gbCam7";
@@ -1074,8 +1068,7 @@ namespace IPCamViewer
 			//
 			// label7
 			//
-			label7.Anchor = (System.Windows.Forms.AnchorStyles) (
-				System.Windows.Forms.AnchorStyles.None);
+			label7.Anchor = System.Windows.Forms.AnchorStyles.None;
 			label7.BackColor = System.Drawing.Color.Black;
 			label7.ForeColor = System.Drawing.SystemColors.ControlLightLight;
 			label7.Location = new System.Drawing.Point(33, 91);
@@ -1168,17 +1161,17 @@ namespace IPCamViewer
 			// gbCam8
 			//
 			gbCam8.BackgroundImage = (System.Drawing.Image) (resources.GetObject("gbCam8.BackgroundImage"));
-			gbCam8.Controls.Add((System.Windows.Forms.Control) btnSpeak8);
-			gbCam8.Controls.Add((System.Windows.Forms.Control) btnCapture8);
-			gbCam8.Controls.Add((System.Windows.Forms.Control) label8);
-			gbCam8.Controls.Add((System.Windows.Forms.Control) lbREC8);
-			gbCam8.Controls.Add((System.Windows.Forms.Control) btnREC8);
-			gbCam8.Controls.Add((System.Windows.Forms.Control) axDVM_IPCam8);
-			gbCam8.Controls.Add((System.Windows.Forms.Control) btnSound8);
-			gbCam8.Controls.Add((System.Windows.Forms.Control) btnPlay8);
+			gbCam8.Controls.Add(btnSpeak8);
+			gbCam8.Controls.Add(btnCapture8);
+			gbCam8.Controls.Add(label8);
+			gbCam8.Controls.Add(lbREC8);
+			gbCam8.Controls.Add(btnREC8);
+			gbCam8.Controls.Add(axDVM_IPCam8);
+			gbCam8.Controls.Add(btnSound8);
+			gbCam8.Controls.Add(btnPlay8);
 
 
-			gbCam8.Font = new System.Drawing.Font("굴림", (float) (9F), (System.Drawing.FontStyle) (System.Drawing.FontStyle.Regular),
+			gbCam8.Font = new System.Drawing.Font("굴림", 9F, System.Drawing.FontStyle.Regular,
 					System.Drawing.GraphicsUnit.Point, ((byte)(129)));
 			gbCam8.Location = new System.Drawing.Point(235, 388);
 			gbCam8.Name = "gbCam8";
@@ -1221,8 +1214,7 @@ namespace IPCamViewer
 			//
 			// label8
 			//
-			label8.Anchor = (System.Windows.Forms.AnchorStyles) (
-				System.Windows.Forms.AnchorStyles.None);
+			label8.Anchor = System.Windows.Forms.AnchorStyles.None;
 			label8.BackColor = System.Drawing.Color.Black;
 			label8.ForeColor = System.Drawing.SystemColors.ControlLightLight;
 			label8.Location = new System.Drawing.Point(33, 91);
@@ -1315,17 +1307,17 @@ namespace IPCamViewer
 			// gbCam9
 			//
 			gbCam9.BackgroundImage = (System.Drawing.Image) (resources.GetObject("gbCam9.BackgroundImage"));
-			gbCam9.Controls.Add((System.Windows.Forms.Control) btnSpeak9);
-			gbCam9.Controls.Add((System.Windows.Forms.Control) btnCapture9);
-			gbCam9.Controls.Add((System.Windows.Forms.Control) label9);
-			gbCam9.Controls.Add((System.Windows.Forms.Control) lbREC9);
-			gbCam9.Controls.Add((System.Windows.Forms.Control) btnREC9);
-			gbCam9.Controls.Add((System.Windows.Forms.Control) axDVM_IPCam9);
-			gbCam9.Controls.Add((System.Windows.Forms.Control) btnSound9);
-			gbCam9.Controls.Add((System.Windows.Forms.Control) btnPlay9);
+			gbCam9.Controls.Add(btnSpeak9);
+			gbCam9.Controls.Add(btnCapture9);
+			gbCam9.Controls.Add(label9);
+			gbCam9.Controls.Add(lbREC9);
+			gbCam9.Controls.Add(btnREC9);
+			gbCam9.Controls.Add(axDVM_IPCam9);
+			gbCam9.Controls.Add(btnSound9);
+			gbCam9.Controls.Add(btnPlay9);
 
 
-			gbCam9.Font = new System.Drawing.Font("굴림", (float) (9F), (System.Drawing.FontStyle) (System.Drawing.FontStyle.Regular),
+			gbCam9.Font = new System.Drawing.Font("굴림", 9F, System.Drawing.FontStyle.Regular,
 					System.Drawing.GraphicsUnit.Point, ((byte)(129)));
 			gbCam9.Location = new System.Drawing.Point(468, 389);
 			gbCam9.Name = "gbCam9";
@@ -1368,8 +1360,7 @@ namespace IPCamViewer
 			//
 			// label9
 			//
-			label9.Anchor = (System.Windows.Forms.AnchorStyles) (
-				System.Windows.Forms.AnchorStyles.None);
+			label9.Anchor = System.Windows.Forms.AnchorStyles.None;
 			label9.BackColor = System.Drawing.Color.Black;
 			label9.ForeColor = System.Drawing.SystemColors.ControlLightLight;
 			label9.Location = new System.Drawing.Point(33, 91);
@@ -1461,21 +1452,21 @@ namespace IPCamViewer
 			//
 			// NineView
 			//
-			AutoScaleDimensions = new System.Drawing.SizeF((float) (7F), (float) (12F));
+			AutoScaleDimensions = new System.Drawing.SizeF(7F, 12F);
 			AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
 			BackgroundImage = (System.Drawing.Image) (resources.GetObject("$this.BackgroundImage"));
 			BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-			Controls.Add((System.Windows.Forms.Control) gbCam9);
-			Controls.Add((System.Windows.Forms.Control) gbCam8);
-			Controls.Add((System.Windows.Forms.Control) gbCam7);
-			Controls.Add((System.Windows.Forms.Control) gbCam6);
-			Controls.Add((System.Windows.Forms.Control) gbCam5);
-			Controls.Add((System.Windows.Forms.Control) gbCam1);
-			Controls.Add((System.Windows.Forms.Control) gbCam2);
+			Controls.Add(gbCam9);
+			Controls.Add(gbCam8);
+			Controls.Add(gbCam7);
+			Controls.Add(gbCam6);
+			Controls.Add(gbCam5);
+			Controls.Add(gbCam1);
+			Controls.Add(gbCam2);
 
 
-			Controls.Add((System.Windows.Forms.Control) gbCam4);
-			Controls.Add((System.Windows.Forms.Control) gbCam3);
+			Controls.Add(gbCam4);
+			Controls.Add(gbCam3);
 			DoubleBuffered = true;
 			Name = "NineView";
 			Size = new System.Drawing.Size(698, 581);
