@@ -728,8 +728,8 @@ namespace IPCamViewer
         /// </summary>
         private void CamDoubleClick()
         {
-            int x = this.PointToClient(new Point(Control.MousePosition.X, Control.MousePosition.Y)).X;
-            int y = this.PointToClient(new Point(Control.MousePosition.X, Control.MousePosition.Y)).Y;
+            int x = this.PointToClient(Control.MousePosition).X;
+            int y = this.PointToClient(Control.MousePosition).Y;
             string title="";
             bool IsviewMode = false;
 

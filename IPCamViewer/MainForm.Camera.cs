@@ -403,28 +403,28 @@ namespace IPCamViewer
                     tbGateWay.Text = (string)CamInfo.htStatus["gateway"];
                     tbDNS.Text = (string)CamInfo.htStatus["dns"];
                     tbPort.Text = (string)CamInfo.htStatus["port"];
-                    checkWifi.Checked = (CamInfo.htStatus["wifi_enable"].ToString().Equals("1") ? true : false);
+                    checkWifi.Checked = CamInfo.htStatus["wifi_enable"].ToString().Equals("1");
                     tbSSID.Text = (string)CamInfo.htStatus["wifi_ssid"];
                     cbWifiEncrypt.SelectedIndex = Convert.ToInt32(CamInfo.htStatus["wifi_encrypt"].ToString());
                     tbWifiKey.Text = (string)CamInfo.htStatus["wifi_wpa_psk"];
-                    checkUPnP.Checked = (CamInfo.htStatus["upnp_enable"].ToString().Equals("1") ? true : false);
+                    checkUPnP.Checked = CamInfo.htStatus["upnp_enable"].ToString().Equals("1");
                     #endregion
 
                     #region Trigger
-                    checkMotion.Checked = (CamInfo.htStatus["alarm_motion_armed"].ToString().Equals("1") ? true : false);
+                    checkMotion.Checked = CamInfo.htStatus["alarm_motion_armed"].ToString().Equals("1");
                     numSensitivity.Value = Convert.ToDecimal(CamInfo.htStatus["alarm_motion_sensitivity"].ToString());
-                    checkBox9.Checked = (CamInfo.htStatus["alarm_iolinkage"].ToString().Equals("1") ? true : false);
-                    checkArmed.Checked = (CamInfo.htStatus["alarm_input_armed"].ToString().Equals("1") ? true : false);
+                    checkBox9.Checked = CamInfo.htStatus["alarm_iolinkage"].ToString().Equals("1");
+                    checkArmed.Checked = CamInfo.htStatus["alarm_input_armed"].ToString().Equals("1");
                     #endregion
 
                     #region ADSL
-                    checkADSL.Checked = (CamInfo.htStatus["pppoe_enable"].ToString().Equals("1") ? true : false);
+                    checkADSL.Checked = CamInfo.htStatus["pppoe_enable"].ToString().Equals("1");
                     tbADSLID.Text = (string)CamInfo.htStatus["pppoe_user"];
                     tbADSLPW.Text = (string)CamInfo.htStatus["pppoe_pwd"];
                     #endregion
 
                     #region E-MAIL
-                    checkEMail.Checked = (CamInfo.htStatus["alarm_mail"].ToString().Equals("1") ? true : false);
+                    checkEMail.Checked = CamInfo.htStatus["alarm_mail"].ToString().Equals("1");
                     tbmail1.Text = (string)CamInfo.htStatus["mail_receiver1"];
                     tbmail2.Text = (string)CamInfo.htStatus["mail_receiver2"];
                     tbmail3.Text = (string)CamInfo.htStatus["mail_receiver3"];
@@ -448,7 +448,7 @@ namespace IPCamViewer
                     #endregion
 
                     #region Time
-                    checkSync.Checked = (CamInfo.htStatus["ntp_enable"].ToString().Equals("1") ? true : false);
+                    checkSync.Checked = CamInfo.htStatus["ntp_enable"].ToString().Equals("1");
                     cbServer.SelectedItem = CamInfo.htStatus["ntp_svr"].ToString(); //가져온 값으로 콤보박스의 인덱스를 선택해 줌
                     lbTime.Text = Convert.ToDateTime("1970/01/01").AddSeconds(Convert.ToInt32(CamInfo.htStatus["now"].ToString())).ToString("yyyy/MM/dd HH:mm:ss");
                     #endregion
@@ -473,7 +473,7 @@ namespace IPCamViewer
         {
             frmSendMail frm = new frmSendMail(CamInfo.htStatus["mail_sender"].ToString(), CamInfo.htStatus["mail_svr"].ToString(), CamInfo.htStatus["mail_port"].ToString(),
                                                                 CamInfo.htStatus["mail_user"].ToString(), CamInfo.htStatus["mail_pwd"].ToString(),
-                                                                (CamInfo.htStatus["mail_inet_ip"].ToString().Equals("1") ? true : false),
+                                                                CamInfo.htStatus["mail_inet_ip"].ToString().Equals("1"),
                                                                 SelectedViewIndex);
             frm.ShowDialog();
         }

@@ -929,7 +929,7 @@ namespace IPCamViewer
             if (WindowState == FormWindowState.Normal)
             {
                 //마우스 위치 값 찾기  (컨트롤 좌표))
-                mousePoint = this.PointToClient(new Point(Cursor.Position.X, Cursor.Position.Y));
+                mousePoint = this.PointToClient(Cursor.Position);
             }
             
         }
@@ -945,12 +945,8 @@ namespace IPCamViewer
             if (WindowState == FormWindowState.Normal)
             {
                 //마우스의 상대위치  찾기
-                int x, y, a1, b1;
-                a1 = Cursor.Position.X;
-                b1 = Cursor.Position.Y;
-                Point point = this.PointToClient(new Point(a1, b1));
-                x = point.X;
-                y = this.PointToClient(new Point(Cursor.Position.X, Cursor.Position.Y)).Y;
+                int x = this.PointToClient(Cursor.Position).X;
+                int y = this.PointToClient(Cursor.Position).Y;
 
                 //윈도우창 이동
                 if (MouseButtons == MouseButtons.Left)

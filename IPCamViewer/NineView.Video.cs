@@ -400,12 +400,8 @@ namespace IPCamViewer
         {
             // The cursor is read in screen coordinates and converted to this control's client
             // coordinates, matching the coordinate space of the group box locations below.
-            int iX = Cursor.Position.X;
-            int iY = Cursor.Position.Y;
-
-            int _vx = this.PointToClient(new Point(iX, iY)).X;
-            int _vx2 = Cursor.Position.X;
-            int _vy = this.PointToClient(new Point(_vx2, Cursor.Position.Y)).Y;
+            int _vx = this.PointToClient(Cursor.Position).X;
+            int _vy = this.PointToClient(Cursor.Position).Y;
 
 
             string sCamName = "";

@@ -126,7 +126,7 @@ namespace IPCamViewer
                 else if (Cursor.Current == Cursors.Default)
                 {
                     isevented = true;
-                    mousePoint = this.PointToClient(new Point(Control.MousePosition.X, Control.MousePosition.Y));
+                    mousePoint = this.PointToClient(Control.MousePosition);
 
                 }
             }
@@ -157,38 +157,38 @@ namespace IPCamViewer
                 else if (msg.Msg == 256)    //KEY DOWN
                 {
                     string[] caminfo;
-                    if (msg.WParam.ToString().Equals("38"))     //Up 키.
+                    if ((Keys)msg.WParam.ToInt32() == Keys.Up)     //Up 키.
                     {
                         caminfo = CamInfo.GetCamInfo(_selectedIndex);
                         Util.CallURL(string.Format("http://{0}:{1}/decoder_control.cgi?command=0&user={2}&pwd={3}", caminfo[0], caminfo[1], caminfo[2], caminfo[3]));
                     }
-                    else if (msg.WParam.ToString().Equals("37"))    //Left키.
+                    else if ((Keys)msg.WParam.ToInt32() == Keys.Left)    //Left키.
                     {
                         caminfo = CamInfo.GetCamInfo(_selectedIndex);
                         Util.CallURL(string.Format("http://{0}:{1}/decoder_control.cgi?command=4&user={2}&pwd={3}", caminfo[0], caminfo[1], caminfo[2], caminfo[3]));
                     }
-                    else if (msg.WParam.ToString().Equals("39"))    //Right키.
+                    else if ((Keys)msg.WParam.ToInt32() == Keys.Right)    //Right키.
                     {
                         caminfo = CamInfo.GetCamInfo(_selectedIndex);
                         Util.CallURL(string.Format("http://{0}:{1}/decoder_control.cgi?command=6&user={2}&pwd={3}", caminfo[0], caminfo[1], caminfo[2], caminfo[3]));
                     }
-                    else if (msg.WParam.ToString().Equals("40"))    //Down키.
+                    else if ((Keys)msg.WParam.ToInt32() == Keys.Down)    //Down키.
                     {
                         caminfo = CamInfo.GetCamInfo(_selectedIndex);
                         Util.CallURL(string.Format("http://{0}:{1}/decoder_control.cgi?command=2&user={2}&pwd={3}", caminfo[0], caminfo[1], caminfo[2], caminfo[3]));
                     }
-                    else if (msg.WParam.ToString().Equals("27"))     //ESC Key
+                    else if ((Keys)msg.WParam.ToInt32() == Keys.Escape)     //ESC Key
                     {
                         this.Close();
                     }
-                    else if (msg.WParam.ToString().Equals("13"))
+                    else if ((Keys)msg.WParam.ToInt32() == Keys.Enter)
                     {
                         this.SetWindowstate();
                     }
                 }
                 else if (msg.Msg == 257)     //Key UP
                 {
-                    if ((msg.WParam.ToString().Equals("37") || msg.WParam.ToString().Equals("38") || msg.WParam.ToString().Equals("39") || msg.WParam.ToString().Equals("40")))
+                    if (((Keys)msg.WParam.ToInt32() == Keys.Left || (Keys)msg.WParam.ToInt32() == Keys.Up || (Keys)msg.WParam.ToInt32() == Keys.Right || (Keys)msg.WParam.ToInt32() == Keys.Down))
                     {
                         string[] caminfo = CamInfo.GetCamInfo(_selectedIndex);
                         Util.CallURL(string.Format("http://{0}:{1}/decoder_control.cgi?command=1&onestep=1&user={2}&pwd={3}", caminfo[0], caminfo[1], caminfo[2], caminfo[3]));
@@ -201,12 +201,10 @@ namespace IPCamViewer
         {
             if (isevented)
             {
-                if (WindowState.ToString().Equals(System.Windows.Forms.FormWindowState.Normal.ToString()))
+                if (WindowState == FormWindowState.Normal)
                 {
-                    int nowX = Control.MousePosition.X;     //현재 마우스위치 X값
-
-                    int MouX = this.PointToClient(new Point(nowX, Control.MousePosition.Y)).X;    //폼 상의 현재 마우스위치 X값.
-                    int MouY = this.PointToClient(new Point(Control.MousePosition.X, Control.MousePosition.Y)).Y;    //폼 상의 현재 마우스위치 Y값.
+                    int MouX = this.PointToClient(Control.MousePosition).X;    //폼 상의 현재 마우스위치 X값.
+                    int MouY = this.PointToClient(Control.MousePosition).Y;    //폼 상의 현재 마우스위치 Y값.
 
 
                     if (Control.MouseButtons == MouseButtons.Left)
@@ -267,7 +265,7 @@ namespace IPCamViewer
             int width = this.Width / 3;
             int height = this.Height / 3;
 
-            Point mouse = this.PointToClient(new Point(Control.MousePosition.X, Control.MousePosition.Y));
+            Point mouse = this.PointToClient(Control.MousePosition);
             int mouseX = mouse.X;
             int mouseY = mouse.Y;
             if (mouseX < width && mouseY < height)   //Pan NW.

@@ -241,15 +241,15 @@ namespace IPCamViewer.Tests
                         Assert.True(Pump(() => a.Logged("decoder_control.cgi command=1&onestep=1")));
 
                         Assert.False(a.Logged("decoder_control.cgi command=0&"));
-                        Message up = Message.Create(big.Handle, 256, (IntPtr)38, IntPtr.Zero);
+                        Message up = Message.Create(big.Handle, 256, (IntPtr)Keys.Up, IntPtr.Zero);
                         one.PreFilterMessage(ref up);
                         Assert.True(a.Logged("decoder_control.cgi command=0&"));
                         int stops = a.Calls("command=1&onestep=1");
-                        up = Message.Create(big.Handle, 257, (IntPtr)38, IntPtr.Zero);
+                        up = Message.Create(big.Handle, 257, (IntPtr)Keys.Up, IntPtr.Zero);
                         one.PreFilterMessage(ref up);
                         Assert.Equal(stops + 1, a.Calls("command=1&onestep=1"));
 
-                        Message esc = Message.Create(big.Handle, 256, (IntPtr)27, IntPtr.Zero);
+                        Message esc = Message.Create(big.Handle, 256, (IntPtr)Keys.Escape, IntPtr.Zero);
                         one.PreFilterMessage(ref esc);
                         Assert.True(one.IsDisposed);
                         Assert.False(CamInfo.ZoomVisibled);
