@@ -12,7 +12,7 @@ namespace PridaTro
         /// and the notification is dropped, so a handler attached late never sees events that came
         /// before it.
         /// </summary>
-        public void OnMonitorConnectResult(short a, short b)
+        public void OnMonitorConnectResult(short Result, short Pri)
         {
             // The null check guards against a NullReferenceException thrown back into the COM
             // caller when this event has no subscriber.
@@ -20,7 +20,7 @@ namespace PridaTro
             {
                 // The handler runs synchronously on the thread the COM source raised the event on;
                 // an exception or a long wait here is felt by the caller.
-                m_OnMonitorConnectResultDelegate(a, b);
+                m_OnMonitorConnectResultDelegate(Result, Pri);
                 // The return only leaves early; the method has no result, so removing it changes
                 // nothing.
                 return;
@@ -29,55 +29,55 @@ namespace PridaTro
 
         }
 
-        public void OnMonitorDisconnected(short a)
+        public void OnMonitorDisconnected(short Reason)
         {
             if (m_OnMonitorDisconnectedDelegate != null)
             {
-                m_OnMonitorDisconnectedDelegate(a);
+                m_OnMonitorDisconnectedDelegate(Reason);
                 return;
 
             }
 
         }
 
-        public void OnPlayVideoResult(short a)
+        public void OnPlayVideoResult(short Result)
         {
             if (m_OnPlayVideoResultDelegate != null)
             {
-                m_OnPlayVideoResultDelegate(a);
+                m_OnPlayVideoResultDelegate(Result);
                 return;
 
             }
 
         }
 
-        public void OnVideoStopped(short a)
+        public void OnVideoStopped(short Reason)
         {
             if (m_OnVideoStoppedDelegate != null)
             {
-                m_OnVideoStoppedDelegate(a);
+                m_OnVideoStoppedDelegate(Reason);
                 return;
 
             }
 
         }
 
-        public void OnPlayAudioResult(short a)
+        public void OnPlayAudioResult(short Result)
         {
             if (m_OnPlayAudioResultDelegate != null)
             {
-                m_OnPlayAudioResultDelegate(a);
+                m_OnPlayAudioResultDelegate(Result);
                 return;
 
             }
 
         }
 
-        public void OnAudioStopped(short a)
+        public void OnAudioStopped(short Reason)
         {
             if (m_OnAudioStoppedDelegate != null)
             {
-                m_OnAudioStoppedDelegate(a);
+                m_OnAudioStoppedDelegate(Reason);
                 return;
 
             }
@@ -95,11 +95,11 @@ namespace PridaTro
 
         }
 
-        public void OnAlarm(short a)
+        public void OnAlarm(short Alarm)
         {
             if (m_OnAlarmDelegate != null)
             {
-                m_OnAlarmDelegate(a);
+                m_OnAlarmDelegate(Alarm);
                 return;
 
             }
@@ -111,66 +111,66 @@ namespace PridaTro
         /// frames, audio bandwidth, audio samples. Swapping the int and short arguments would break
         /// the match with DispId 9.
         /// </summary>
-        public void OnStatistic(int a, short b, int c, short d)
+        public void OnStatistic(int VideoBandwidth, short VideoFrames, int AudioBandwidth, short AudioSamples)
         {
             if (m_OnStatisticDelegate != null)
             {
-                m_OnStatisticDelegate(a, b, c, d);
+                m_OnStatisticDelegate(VideoBandwidth, VideoFrames, AudioBandwidth, AudioSamples);
                 return;
 
             }
 
         }
 
-        public void OnStartRecordResult(short a)
+        public void OnStartRecordResult(short Result)
         {
             if (m_OnStartRecordResultDelegate != null)
             {
-                m_OnStartRecordResultDelegate(a);
+                m_OnStartRecordResultDelegate(Result);
                 return;
 
             }
 
         }
 
-        public void OnRecordStopped(short a)
+        public void OnRecordStopped(short Reason)
         {
             if (m_OnRecordStoppedDelegate != null)
             {
-                m_OnRecordStoppedDelegate(a);
+                m_OnRecordStoppedDelegate(Reason);
                 return;
 
             }
 
         }
 
-        public void OnManagementConnectResult(short a)
+        public void OnManagementConnectResult(short Result)
         {
             if (m_OnManagementConnectResultDelegate != null)
             {
-                m_OnManagementConnectResultDelegate(a);
+                m_OnManagementConnectResultDelegate(Result);
                 return;
 
             }
 
         }
 
-        public void OnManagementDisconnected(short a)
+        public void OnManagementDisconnected(short Reason)
         {
             if (m_OnManagementDisconnectedDelegate != null)
             {
-                m_OnManagementDisconnectedDelegate(a);
+                m_OnManagementDisconnectedDelegate(Reason);
                 return;
 
             }
 
         }
 
-        public void OnUpgradeProgress(short a, short b)
+        public void OnUpgradeProgress(short Result, short Progress)
         {
             if (m_OnUpgradeProgressDelegate != null)
             {
-                m_OnUpgradeProgressDelegate(a, b);
+                m_OnUpgradeProgressDelegate(Result, Progress);
                 return;
 
             }
@@ -188,11 +188,11 @@ namespace PridaTro
 
         }
 
-        public void OnImageSizeChanged(short a, short b)
+        public void OnImageSizeChanged(short Width, short Height)
         {
             if (m_OnImageSizeChangedDelegate != null)
             {
-                m_OnImageSizeChangedDelegate(a, b);
+                m_OnImageSizeChangedDelegate(Width, Height);
                 return;
 
             }
@@ -225,11 +225,11 @@ namespace PridaTro
         /// The string arrives marshalled from a BSTR; any check for null or empty text is up to the
         /// handler.
         /// </summary>
-        public void OnDDNSStatus(short a, short b, string c)
+        public void OnDDNSStatus(short DDNSStatus, short OrayType, string OrayDomains)
         {
             if (m_OnDDNSStatusDelegate != null)
             {
-                m_OnDDNSStatusDelegate(a, b, c);
+                m_OnDDNSStatusDelegate(DDNSStatus, OrayType, OrayDomains);
                 return;
 
             }
@@ -252,11 +252,11 @@ namespace PridaTro
         /// port, same-subnet flag. The port is a signed short, so values above 32767 come through
         /// as negative numbers.
         /// </summary>
-        public void OnCameraSearched(int a, string b, string c, short d, int e)
+        public void OnCameraSearched(int Status, string Alias, string Host, short Port, int SameSubnet)
         {
             if (m_OnCameraSearchedDelegate != null)
             {
-                m_OnCameraSearchedDelegate(a, b, c, d, e);
+                m_OnCameraSearchedDelegate(Status, Alias, Host, Port, SameSubnet);
                 return;
 
             }
@@ -307,11 +307,11 @@ namespace PridaTro
 
         }
 
-        public void OnUPNPStatus(short a)
+        public void OnUPNPStatus(short UPNPStatus)
         {
             if (m_OnUPNPStatusDelegate != null)
             {
-                m_OnUPNPStatusDelegate(a);
+                m_OnUPNPStatusDelegate(UPNPStatus);
                 return;
 
             }
@@ -329,33 +329,33 @@ namespace PridaTro
 
         }
 
-        public void OnPTZOnScreen(short a)
+        public void OnPTZOnScreen(short ptz)
         {
             if (m_OnPTZOnScreenDelegate != null)
             {
-                m_OnPTZOnScreenDelegate(a);
+                m_OnPTZOnScreenDelegate(ptz);
                 return;
 
             }
 
         }
 
-        public void OnStartTalkResult(short a)
+        public void OnStartTalkResult(short Result)
         {
             if (m_OnStartTalkResultDelegate != null)
             {
-                m_OnStartTalkResultDelegate(a);
+                m_OnStartTalkResultDelegate(Result);
                 return;
 
             }
 
         }
 
-        public void OnTalkStopped(short a)
+        public void OnTalkStopped(short Reason)
         {
             if (m_OnTalkStoppedDelegate != null)
             {
-                m_OnTalkStoppedDelegate(a);
+                m_OnTalkStoppedDelegate(Reason);
                 return;
 
             }
@@ -409,9 +409,9 @@ namespace PridaTro
     /// type library exactly, or events will not reach the sink.
     /// </summary>
     [global::System.Runtime.InteropServices.ComImportAttribute()]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [global::System.Runtime.InteropServices.GuidAttribute("5A229343-AF9C-4467-AABF-FF755DE24F5C")]
-    [global::System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+    [global::System.Runtime.InteropServices.InterfaceTypeAttribute(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     public interface _DDVM_IPCam2Events
     {
 
